@@ -1,7 +1,5 @@
-using Firebase.Analytics;
 using model;
 using model.protobufs;
-using Pixelplacement;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using com.ootii.Messages;
 using model.protobufs;
 using Store;
 using DG.Tweening;

@@ -41,12 +41,6 @@ public enum MenuSection
 }
 
 
-public enum OpenDirection
-{
-	Down,
-	Up
-}
-
 namespace Combat.Visuals
 {
 	/// <summary>
@@ -216,7 +210,7 @@ namespace Combat.Visuals
 		/// <summary>
 		/// Buff starts at 1 (Debuff 2, Other 3), so a default FXDataType of 0 matches no member.
 		/// </summary>
-		Buff = 1, Debuff, Other
+		Buff = 1, Debuff, Other, Damage, Heal
 	}
 }
 

@@ -1,10 +1,7 @@
-using model.popup;
-using model.proto;
 using model.protobufs;
 using pelnevan;
 using pelnevan.Combat.Data;
 using pelnevan.Utils;
-using SevenZip;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +13,6 @@ using UnityEngine.SceneManagement;
 using System.Linq.Expressions;
 using System.IO.Compression;
 using UnityEngine.Events;
-using Stores;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;

@@ -1,0 +1,118 @@
+// The host's part of the engine stand-in, used only by the start program and the tests: register scenes
+// built in code, load one, run frames for a time, press a key or click an object for a frame, find an
+// object by path and print what the screen shows.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine
+{
+    public static class Host
+    {
+        public const float FrameTime = 1f / 30f;
+
+        public static string ActiveScene { get { return Scene.activeScene; } }
+
+        public static void RegisterScene(string name, Action build) { Scene.builders[name] = build; }
+        public static void LoadScene(string name) { Scene.RequestLoad(name); }
+
+        public static void Frame() { Scene.Frame(FrameTime); }
+        public static void Run(float seconds)
+        {
+            for (float t = 0f; t < seconds - 1e-4f; t += FrameTime) Frame();
+        }
+
+        public static void PressKey(KeyCode key)
+        {
+            Input.PressKey(key);
+            Frame();
+        }
+
+        /// <summary>Clicks the object as a pointer would: every click handler on it is called, then a frame runs.</summary>
+        public static bool Click(GameObject target)
+        {
+            if (!target || !target.activeInHierarchy) return false;
+            Input.PressMouse(target.transform.position);
+            var data = new PointerEventData { pointerPress = target, position = target.transform.position };
+            bool handled = false;
+            foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>())
+            {
+                if (handler is Behaviour b && !b.enabled) continue;
+                handler.OnPointerClick(data);
+                handled = true;
+            }
+            Frame();
+            return handled;
+        }
+
+        /// <summary>Types the text into the object's input field and ends the edit; false when it has none.</summary>
+        public static bool Type(GameObject target, string text)
+        {
+            ITextInput input = target ? target.GetComponent<ITextInput>() : null;
+            if (input == null || !target.activeInHierarchy) return false;
+            input.Type(text);
+            Frame();
+            return true;
+        }
+
+        /// <summary>The active object at a path of names from a root, such as "Canvas/Menu/Button"; null if none.</summary>
+        public static GameObject Find(string path)
+        {
+            string[] parts = path.Trim('/').Split('/');
+            foreach (GameObject root in Scene.roots.ToArray())
+            {
+                if (root.name != parts[0]) continue;
+                Transform t = parts.Length == 1 ? root.transform : root.transform.Find(string.Join("/", parts, 1, parts.Length - 1));
+                if (t != null) return t.gameObject;
+            }
+            return null;
+        }
+
+        public static IEnumerable<GameObject> Roots { get { return Scene.roots.ToArray(); } }
+
+        /// <summary>The active objects under the path (all roots when null), indented, with their texts and states.</summary>
+        public static string Show(string path = null)
+        {
+            var sb = new StringBuilder();
+            if (string.IsNullOrEmpty(path)) foreach (GameObject root in Scene.roots.ToArray()) Dump(root, 0, sb);
+            else Dump(Find(path), 0, sb);
+            return sb.ToString();
+        }
+
+        static void Dump(GameObject go, int depth, StringBuilder sb)
+        {
+            if (!go || !go.activeInHierarchy || (go.hideFlags & HideFlags.HideInHierarchy) != 0) return;
+            sb.Append(' ', depth * 2).Append(go.name);
+            foreach (Component c in go.components)
+            {
+                string state = Object.Alive(c) ? c.Describe() : null;
+                if (!string.IsNullOrEmpty(state)) sb.Append("  [").Append(state).Append(']');
+            }
+            sb.Append('\n');
+            foreach (Transform child in go.transform.children.ToArray()) Dump(child.gameObject, depth + 1, sb);
+        }
+
+        /// <summary>Destroys every object and forgets the scenes, time and saved settings in memory.</summary>
+        public static void Reset()
+        {
+            Scene.Reset();
+            Scene.builders.Clear();
+            PlayerPrefs.Forget();
+        }
+    }
+}
+
+namespace UnityEngine
+{
+    /// <summary>A component that takes typed text: the host types into it.</summary>
+    internal interface ITextInput { void Type(string text); }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public static class SceneManager
+    {
+        public static void LoadScene(string sceneName) { Scene.RequestLoad(sceneName); }
+    }
+}
