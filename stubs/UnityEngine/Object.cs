@@ -92,6 +92,7 @@ namespace UnityEngine
                     if (f.IsLiteral || f.IsInitOnly && !typeof(Object).IsAssignableFrom(f.FieldType)) continue;
                     object value = f.GetValue(c);
                     if (value is Object o && map.TryGetValue(o, out Object mapped)) f.SetValue(c, mapped);
+                    else if (value is Events.UnityEventBase ev) f.SetValue(c, ev.CloneEmpty());
                     else if (value is Array array) f.SetValue(c, RemapArray(array, map));
                     else if (value is IList list && value.GetType().IsGenericType && f.FieldType.IsGenericType) f.SetValue(c, RemapList(list, map));
                 }

@@ -20,7 +20,7 @@ namespace model.protobufs {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "CgpuZXdzLnByb3RvEg9tb2RlbC5wcm90b2J1ZnNCEqoCD21vZGVsLnByb3Rv",
-            "YnKyn6UQtICeaQ8g"));
+            "YnVmc2IGcHJvdG8z"));
       // No dependencies and null type info, because there are no message or enum types to bind. It
       // is built once in the static constructor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

@@ -1,0 +1,17 @@
+using System.Linq;
+
+/// <summary>
+/// The list of achievements.
+/// </summary>
+public class AchievementScrollContent : ScrollerContent
+{
+	void Awake()
+	{
+		init();
+	}
+
+	public void UpdateView()
+	{
+		dataList = GameModelManager.instance.achievementVOList.Cast<object>().ToList();
+	}
+}

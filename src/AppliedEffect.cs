@@ -1,0 +1,6 @@
+/// <summary>
+/// An effect as applied to a character, handed to its visual effect.
+/// </summary>
+public class AppliedEffect
+{
+}

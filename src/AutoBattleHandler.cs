@@ -1,0 +1,7 @@
+/// <summary>
+/// Whether the combat plays itself.
+/// </summary>
+public class AutoBattleHandler
+{
+	public bool autoBattleOnFlag;
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Runs a quest's combat.
+/// </summary>
+public class CombatHandler : AbstractCombatHandler
+{
+	public string questID;
+}

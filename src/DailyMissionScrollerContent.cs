@@ -1,0 +1,17 @@
+using System.Linq;
+
+/// <summary>
+/// The list of today's daily missions.
+/// </summary>
+public class DailyMissionScrollerContent : ScrollerContent
+{
+	void Awake()
+	{
+		init();
+	}
+
+	public void UpdateView()
+	{
+		dataList = PlayerManager.instance.missionManager.dailyMissionVOList.Cast<object>().ToList();
+	}
+}

@@ -1,0 +1,83 @@
+using System.Collections;
+using AssetBundles;
+using model.protobufs;
+using UnityEngine;
+
+/// <summary>
+/// Starts the game in the loader scene: loads the game model, fetches the player, loads the news,
+/// preloads the menu's assets, and opens the main menu once both loading bars are full. In combat it
+/// also runs the camera effects of special moves.
+/// </summary>
+public class GameController : MonoBehaviour
+{
+	public static GameController getInstance { get; private set; }
+
+	public AutoBattleHandler autoBattleHandler = new AutoBattleHandler();
+	public Vignette vignette = new Vignette();
+	public bool performanceHighFlag { get; set; } = true;
+	public float retryDelay = 1f;
+	public AbstractCharacterController cameraZoomTarget { get; private set; }
+	public int earthQuakes { get; private set; }
+
+	void Awake()
+	{
+		getInstance = this;
+	}
+
+	void Start()
+	{
+		if (ScreenFader.targetLevelName == LoaderScene.loader_screen)
+		{
+			StartCoroutine(Boot());
+		}
+	}
+
+	private IEnumerator Boot()
+	{
+		if (!GameModelManager.instance.VerifyIntegrity())
+		{
+			GameModelManager.instance.Load();
+		}
+		yield return null;
+		while (PlayerManager.instance.playerVO == null)
+		{
+			Player player = BatcherCommands.instance.playerFetch();
+			if (player != null)
+			{
+				PlayerManager.instance.SetPlayer(player);
+			}
+			else
+			{
+				yield return new WaitForSeconds(retryDelay);
+			}
+		}
+		yield return null;
+		if (!NewsManager.instance.VerifyIntegrity())
+		{
+			NewsManager.instance.Load();
+		}
+		LoaderAssetStore.MenuStart();
+		yield return null;
+		while (AssetBundleManager.progress < 1f)
+		{
+			yield return null;
+		}
+		ScreenFader.LoadLevel(LoaderScene.main_menu);
+	}
+
+	public void startSpecialMoveCameraZoom(AbstractCharacterController character)
+	{
+		cameraZoomTarget = character;
+	}
+
+	public void triggerEarthQuake()
+	{
+		earthQuakes++;
+	}
+
+	public void specialMoveVFXComplete()
+	{
+		cameraZoomTarget = null;
+		vignette.fadeOut();
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public static class GlobalConstants
+{
+	public static readonly Color white = Color.white;
+	public static readonly Color red = Color.red;
+
+	/// <summary>
+	/// Coins to evolve a hero, by its stars before evolving.
+	/// </summary>
+	public static readonly int[] evoCosts = { 0, 1000, 5000, 20000, 50000, 100000, 200000 };
+
+	/// <summary>
+	/// The heroes a new player picks the first from.
+	/// </summary>
+	public static readonly string[] starterUnits = { "fire_knight_1", "water_archer_1", "earth_guard_1" };
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A completed store purchase, as reported to analytics.
+/// </summary>
+public class PurchaseVO
+{
+	public string productID;
+}

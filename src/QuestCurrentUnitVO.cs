@@ -1,0 +1,9 @@
+using model.protobufs;
+
+/// <summary>
+/// One unit met in a wave of the current quest.
+/// </summary>
+public class QuestCurrentUnitVO
+{
+	public UnitDefinition unitDefinitionVO;
+}

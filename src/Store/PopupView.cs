@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Store
+{
+	/// <summary>
+	/// A popup shown over the menu.
+	/// </summary>
+	public class PopupView : MonoBehaviour
+	{
+	}
+}

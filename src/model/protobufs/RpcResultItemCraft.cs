@@ -1,0 +1,185 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace model.protobufs {
+
+  public sealed class RpcResultItemCraft : pb::IMessage<RpcResultItemCraft>
+  {
+    private static readonly pb::MessageParser<RpcResultItemCraft> _parser = new pb::MessageParser<RpcResultItemCraft>(() => new RpcResultItemCraft());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<RpcResultItemCraft> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::model.protobufs.RpcReceiveReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcResultItemCraft() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcResultItemCraft(RpcResultItemCraft other) : this() {
+      itemID_ = other.itemID_;
+      quantity_ = other.quantity_;
+      coins_ = other.coins_;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcResultItemCraft Clone() {
+      return new RpcResultItemCraft(this);
+    }
+
+    /// <summary>Field number for the "itemID" field.</summary>
+    public const int ItemIDFieldNumber = 1;
+    private string itemID_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ItemID {
+      get { return itemID_; }
+      set {
+        itemID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "quantity" field.</summary>
+    public const int QuantityFieldNumber = 2;
+    private int quantity_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Quantity {
+      get { return quantity_; }
+      set {
+        quantity_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "coins" field.</summary>
+    public const int CoinsFieldNumber = 3;
+    private int coins_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int Coins {
+      get { return coins_; }
+      set {
+        coins_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as RpcResultItemCraft);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(RpcResultItemCraft other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ItemID != other.ItemID) return false;
+      if (Quantity != other.Quantity) return false;
+      if (Coins != other.Coins) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ItemID.Length != 0) hash ^= ItemID.GetHashCode();
+      if (Quantity != 0) hash ^= Quantity.GetHashCode();
+      if (Coins != 0) hash ^= Coins.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ItemID.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ItemID);
+      }
+      if (Quantity != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(Quantity);
+      }
+      if (Coins != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(Coins);
+      }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (ItemID.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ItemID);
+      }
+      if (Quantity != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Quantity);
+      }
+      if (Coins != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(Coins);
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(RpcResultItemCraft other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ItemID.Length != 0) {
+        ItemID = other.ItemID;
+      }
+      if (other.Quantity != 0) {
+        Quantity = other.Quantity;
+      }
+      if (other.Coins != 0) {
+        Coins = other.Coins;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 10: {
+            ItemID = input.ReadString();
+            break;
+          }
+          case 16: {
+            Quantity = input.ReadInt32();
+            break;
+          }
+          case 24: {
+            Coins = input.ReadInt32();
+            break;
+          }
+        }
+      }
+    }
+
+
+  }
+
+}
+
+#endregion Designer generated code

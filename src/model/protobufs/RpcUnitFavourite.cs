@@ -1,0 +1,157 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace model.protobufs {
+
+  public sealed class RpcUnitFavourite : pb::IMessage<RpcUnitFavourite>
+  {
+    private static readonly pb::MessageParser<RpcUnitFavourite> _parser = new pb::MessageParser<RpcUnitFavourite>(() => new RpcUnitFavourite());
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<RpcUnitFavourite> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::model.protobufs.RpcReflection.Descriptor.MessageTypes[27]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcUnitFavourite() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcUnitFavourite(RpcUnitFavourite other) : this() {
+      unitUID_ = other.unitUID_;
+      favourite_ = other.favourite_;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public RpcUnitFavourite Clone() {
+      return new RpcUnitFavourite(this);
+    }
+
+    /// <summary>Field number for the "unitUID" field.</summary>
+    public const int UnitUIDFieldNumber = 1;
+    private int unitUID_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int UnitUID {
+      get { return unitUID_; }
+      set {
+        unitUID_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "favourite" field.</summary>
+    public const int FavouriteFieldNumber = 2;
+    private bool favourite_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Favourite {
+      get { return favourite_; }
+      set {
+        favourite_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as RpcUnitFavourite);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(RpcUnitFavourite other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (UnitUID != other.UnitUID) return false;
+      if (Favourite != other.Favourite) return false;
+      return true;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (UnitUID != 0) hash ^= UnitUID.GetHashCode();
+      if (Favourite != false) hash ^= Favourite.GetHashCode();
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (UnitUID != 0) {
+        output.WriteRawTag(8);
+        output.WriteInt32(UnitUID);
+      }
+      if (Favourite != false) {
+        output.WriteRawTag(16);
+        output.WriteBool(Favourite);
+      }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (UnitUID != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(UnitUID);
+      }
+      if (Favourite != false) {
+        size += 1 + 1;
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(RpcUnitFavourite other) {
+      if (other == null) {
+        return;
+      }
+      if (other.UnitUID != 0) {
+        UnitUID = other.UnitUID;
+      }
+      if (other.Favourite != false) {
+        Favourite = other.Favourite;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      switch(tag) {
+          default:
+            input.SkipLastField();
+            break;
+          case 8: {
+            UnitUID = input.ReadInt32();
+            break;
+          }
+          case 16: {
+            Favourite = input.ReadBool();
+            break;
+          }
+        }
+      }
+    }
+
+
+  }
+
+}
+
+#endregion Designer generated code

@@ -1,0 +1,7 @@
+namespace pelnevan.Combat.Data
+{
+    /// <summary>One side of a combat.</summary>
+    public class CombatPlayer
+    {
+    }
+}

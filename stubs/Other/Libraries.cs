@@ -1,0 +1,57 @@
+// Stand-ins for the smaller outside libraries the game names: the asset bundle manager (its load
+// progress), SimpleJSON's node, the native alert's message and Adjust's attribution, config and event.
+using System.Collections.Generic;
+
+namespace AssetBundles
+{
+    public class LoadedAssetBundle { public string name; }
+
+    public static class AssetBundleManager
+    {
+        static readonly Dictionary<string, float> _loading = new Dictionary<string, float>();
+
+        /// <summary>Overall progress of the bundles being loaded, 1 when none is.</summary>
+        public static float progress
+        {
+            get
+            {
+                if (_loading.Count == 0) return 1f;
+                float sum = 0f;
+                foreach (float p in _loading.Values) sum += p;
+                return sum / _loading.Count;
+            }
+        }
+        /// <summary>Records how far the named bundle has loaded; the host's loader reports here.</summary>
+        public static void SetProgress(string bundleName, float value)
+        {
+            if (value >= 1f) _loading.Remove(bundleName);
+            else _loading[bundleName] = value;
+        }
+    }
+}
+
+namespace SimpleJSON
+{
+    public class JSONNode
+    {
+        readonly Dictionary<string, JSONNode> _children = new Dictionary<string, JSONNode>();
+        public string Value { get; set; } = "";
+        public JSONNode this[string key]
+        {
+            get { return _children.TryGetValue(key, out JSONNode n) ? n : null; }
+            set { _children[key] = value; }
+        }
+    }
+}
+
+namespace PaperPlaneTools
+{
+    public class Alert { public string title, message; }
+}
+
+namespace com.adjust.sdk
+{
+    public class AdjustAttribution { public string network, campaign; }
+    public class AdjustConfig { public string appToken; }
+    public class AdjustEvent { public string eventToken; }
+}

@@ -1,0 +1,113 @@
+// Stand-in for the engine's renderers, particles, animators, audio and other visual components. They keep
+// the state the game sets and reads (colours, sorting, playing or not, triggers, the clip played);
+// nothing is drawn or sounded. Missing art is a named Sprite with no pixels.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Sprite : Object
+    {
+        public static Sprite Placeholder(string name) { return new Sprite { name = name }; }
+    }
+
+    public class Material : Object { }
+    public class AudioClip : Object { }
+    public class Gradient { }
+
+    public class Renderer : Component
+    {
+        public bool enabled { get; set; } = true;
+        public string sortingLayerName { get; set; } = "Default";
+        public int sortingOrder { get; set; }
+        public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
+        internal override string Describe() { return "order " + sortingOrder; }
+    }
+
+    public class MeshRenderer : Renderer { }
+
+    public class SpriteRenderer : Renderer
+    {
+        public Sprite sprite { get; set; }
+        public Color color { get; set; } = Color.white;
+        internal override string Describe() { return enabled ? "sprite " + (sprite ? sprite.name : "none") + " alpha " + color.a.ToString("0.##") : "hidden"; }
+    }
+
+    public class CanvasGroup : Behaviour
+    {
+        public float alpha { get; set; } = 1f;
+        internal override string Describe() { return alpha < 1f ? "alpha " + alpha.ToString("0.##") : null; }
+    }
+
+    public class BoxCollider2D : Behaviour { }
+
+    public class Camera : Behaviour
+    {
+        static Camera _main;
+        public static Camera main { get { return _main ? _main : (_main = new GameObject("Main Camera").AddComponent<Camera>()); } }
+    }
+
+    public static class RectTransformUtility
+    {
+        /// <summary>Whether the screen point falls inside the rectangle, taken at its world position.</summary>
+        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
+        {
+            var corners = new Vector3[4];
+            rect.GetWorldCorners(corners);
+            return screenPoint.x >= corners[0].x && screenPoint.x <= corners[2].x && screenPoint.y >= corners[0].y && screenPoint.y <= corners[2].y;
+        }
+    }
+
+    public class AudioSource : Behaviour
+    {
+        public AudioClip clip { get; set; }
+        public bool isPlaying { get; private set; }
+        public void Play() { isPlaying = true; }
+        public void Stop() { isPlaying = false; }
+        internal override string Describe() { return isPlaying ? "playing" : null; }
+    }
+
+    public class Animator : Behaviour
+    {
+        public readonly List<string> triggers = new List<string>();
+        public void SetTrigger(string name) { triggers.Add(name); }
+        internal override string Describe() { return triggers.Count > 0 ? "trigger " + triggers[triggers.Count - 1] : null; }
+    }
+
+    public class ParticleSystem : Component
+    {
+        public struct MainModule
+        {
+            readonly ParticleSystem _system;
+            internal MainModule(ParticleSystem system) { _system = system; }
+            public float duration { get { return _system._duration; } }
+            public bool playOnAwake { get { return _system._playOnAwake; } set { _system._playOnAwake = value; } }
+        }
+
+        public struct ColorOverLifetimeModule
+        {
+            readonly ParticleSystem _system;
+            internal ColorOverLifetimeModule(ParticleSystem system) { _system = system; }
+            public bool enabled { get { return _system._colorEnabled; } set { _system._colorEnabled = value; } }
+            public Gradient color { get { return _system._color; } set { _system._color = value; } }
+        }
+
+        internal float _duration = 1f;
+        internal bool _playOnAwake = true;
+        internal bool _colorEnabled;
+        internal Gradient _color;
+        bool _playing;
+
+        public MainModule main { get { return new MainModule(this); } }
+        public ColorOverLifetimeModule colorOverLifetime { get { return new ColorOverLifetimeModule(this); } }
+        public bool isPlaying { get { return _playing; } }
+        public bool isStopped { get { return !_playing; } }
+        public void Play() { _playing = true; }
+        public void Stop() { _playing = false; }
+        internal override void Activate()
+        {
+            if (!awoken && _playOnAwake) _playing = true;
+            base.Activate();
+        }
+        internal override string Describe() { return _playing ? "particles playing" : null; }
+    }
+}
