@@ -4,14 +4,16 @@ using model.protobufs;
 using UnityEngine;
 
 /// <summary>
-/// Starts the game in the loader scene: loads the game model, fetches the player, loads the news,
-/// preloads the menu's assets, and opens the main menu once both loading bars are full. In combat it
-/// also runs the camera effects of special moves.
+/// Starts the game in the loader scene, as its loader flags say: loads the game model, fetches the
+/// player and loads the news (DataLoad), preloads the menu's assets (AssetLoad), and opens the main
+/// menu once both loading bars are full (SceneLoad). In combat it runs the camera effects of special
+/// moves.
 /// </summary>
 public class GameController : MonoBehaviour
 {
 	public static GameController getInstance { get; private set; }
 
+	public LoaderFlags loaderFlags = LoaderFlags.None;
 	public AutoBattleHandler autoBattleHandler = new AutoBattleHandler();
 	public Vignette vignette = new Vignette();
 	public bool performanceHighFlag { get; set; } = true;
@@ -26,13 +28,34 @@ public class GameController : MonoBehaviour
 
 	void Start()
 	{
-		if (ScreenFader.targetLevelName == LoaderScene.loader_screen)
+		if (loaderFlags != LoaderFlags.None)
 		{
 			StartCoroutine(Boot());
 		}
 	}
 
 	private IEnumerator Boot()
+	{
+		if ((loaderFlags & LoaderFlags.DataLoad) != 0)
+		{
+			yield return StartCoroutine(LoadData());
+		}
+		if ((loaderFlags & LoaderFlags.AssetLoad) != 0)
+		{
+			LoaderAssetStore.MenuStart();
+			yield return null;
+			while (AssetBundleManager.progress < 1f)
+			{
+				yield return null;
+			}
+		}
+		if ((loaderFlags & LoaderFlags.SceneLoad) != 0)
+		{
+			ScreenFader.LoadLevel(LoaderScene.main_menu);
+		}
+	}
+
+	private IEnumerator LoadData()
 	{
 		if (!GameModelManager.instance.VerifyIntegrity())
 		{
@@ -56,13 +79,7 @@ public class GameController : MonoBehaviour
 		{
 			NewsManager.instance.Load();
 		}
-		LoaderAssetStore.MenuStart();
 		yield return null;
-		while (AssetBundleManager.progress < 1f)
-		{
-			yield return null;
-		}
-		ScreenFader.LoadLevel(LoaderScene.main_menu);
 	}
 
 	public void startSpecialMoveCameraZoom(AbstractCharacterController character)

@@ -13,5 +13,5 @@ public static class GlobalConstants
 	/// <summary>
 	/// The heroes a new player picks the first from.
 	/// </summary>
-	public static readonly string[] starterUnits = { "fire_knight_1", "water_archer_1", "earth_guard_1" };
+	public static readonly string[] starterUnits = { "pirate_fire_1", "pixie_water_1", "wraith_earth_1" };
 }

@@ -29,6 +29,14 @@ public class MenuManager : MonoBehaviour
 		Instance = this;
 	}
 
+	/// <summary>
+	/// Opens on the section the game asked for last, Home unless set.
+	/// </summary>
+	void Start()
+	{
+		ShowMenuSection(GameModelManager.instance.currentMenuSection);
+	}
+
 	void OnDestroy()
 	{
 		if (Instance == this)

@@ -1,17 +1,23 @@
+using System;
 using UnityEngine;
 
 namespace Start
 {
-    /// <summary>Registers the scenes built in code and loads the loader scene, as the engine does at launch.</summary>
+    /// <summary>
+    /// Starts the server stand-in (unless GAME_SERVER_URL points elsewhere), registers the scenes built in
+    /// code and loads the loader scene, as the engine does at launch.
+    /// </summary>
     public static class Boot
     {
-        public const string LoaderScene = "loader_screen";
+        static GameServer.GameServer _server;
 
         public static void Start()
         {
+            if (_server == null && string.IsNullOrEmpty(Environment.GetEnvironmentVariable("GAME_SERVER_URL")))
+                _server = new GameServer.GameServer(Batcher.serverUrl);
             Host.Reset();
             Scenes.RegisterAll();
-            Host.LoadScene(LoaderScene);
+            Host.LoadScene(LoaderScene.loader_screen.ToString());
             Host.Frame();
         }
     }

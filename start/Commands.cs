@@ -95,10 +95,16 @@ namespace Start
             output.WriteLine("sent " + parts[1] + " to " + parts[0]);
         }
 
+        /// <summary>Loads the scene through the game's own path, ScreenFader, and waits until it is in.</summary>
         static void LoadScene(string name, TextWriter output)
         {
-            Host.LoadScene(name);
-            Host.Frame();
+            if (!Enum.TryParse(name, out LoaderScene scene))
+            {
+                output.WriteLine("no such scene: " + name);
+                return;
+            }
+            ScreenFader.LoadLevel(scene);
+            for (int i = 0; i < 300 && ScreenFader.isLoading; i++) Host.Frame();
             output.WriteLine("scene " + Host.ActiveScene);
         }
     }

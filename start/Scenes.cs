@@ -10,12 +10,34 @@ namespace Start
     {
         public static void RegisterAll()
         {
-            Host.RegisterScene(Boot.LoaderScene, BuildLoader);
+            Host.RegisterScene(LoaderScene.loader_screen.ToString(), BuildLoader);
+            Host.RegisterScene(LoaderScene.main_menu.ToString(), MainMenu.Build);
         }
 
+        /// <summary>The loader: the systems that outlive scenes, the game controller and the two loading bars.</summary>
         static void BuildLoader()
         {
-            new GameObject("Loader");
+            if (Host.Find("Systems") == null)
+            {
+                GameObject systems = Build.Obj("Systems");
+                Object.DontDestroyOnLoad(systems);
+                systems.AddComponent<ScreenFader>();
+                systems.AddComponent<LoadAssets>();
+            }
+            var controller = Build.Obj("GameController").AddComponent<GameController>();
+            controller.loaderFlags = LoaderFlags.DataLoad | LoaderFlags.AssetLoad | LoaderFlags.SceneLoad;
+            Transform canvas = Build.Obj("Canvas").transform;
+            Bar<DataProgressBar>("DataProgressBar", canvas);
+            Bar<AssetBundleProgressBar>("AssetBundleProgressBar", canvas);
+        }
+
+        static void Bar<T>(string name, Transform parent) where T : ProgressBar
+        {
+            GameObject go = Build.Obj(name, parent, false);
+            var bar = go.AddComponent<T>();
+            bar.fill = Build.Image("Fill", go.transform);
+            bar.label = Build.Label("Label", go.transform);
+            go.SetActive(true);
         }
     }
 }

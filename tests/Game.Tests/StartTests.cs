@@ -12,24 +12,18 @@ namespace Game.Tests
     [Collection("Game")]
     public class StartTests
     {
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            foreach (string line in lines) Commands.Execute(line, output);
-            return output.ToString();
-        }
-
         [Fact]
-        public void StartLoadsTheLoaderSceneAndAnswersEachCommand()
+        public void StartAnswersEachCommandAndGoesOnAfterABadOne()
         {
-            Boot.Start();
-            Assert.Equal(Boot.LoaderScene, Host.ActiveScene);
+            TestGame.BootToMainMenu();
             float before = Time.time;
-            string answer = Run("wait 1", "key Escape", "click Nowhere", "dance", "show");
+            string answer = TestGame.Run("wait 1", "key Escape", "click Nowhere", "dance", "scene nowhere", "show Canvas/TopBar");
             Assert.True(Time.time - before >= 1f);
             Assert.Contains("pressed Escape", answer);
             Assert.Contains("no active object at Nowhere", answer);
             Assert.Contains("unknown command: dance", answer);
+            Assert.Contains("no such scene: nowhere", answer);
+            Assert.Contains("Coins  [\"5,000\"]", answer);
             Assert.False(Commands.Execute("quit", new StringWriter()));
         }
     }

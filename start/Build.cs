@@ -1,0 +1,62 @@
+using System;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+namespace Start
+{
+    /// <summary>Small helpers that make the objects a scene would hold.</summary>
+    public static class Build
+    {
+        /// <summary>A new object under the parent (a root when null), active unless said otherwise.</summary>
+        public static GameObject Obj(string name, Transform parent = null, bool active = true)
+        {
+            var go = new GameObject(name);
+            if (parent != null) go.transform.SetParent(parent, false);
+            go.SetActive(active);
+            return go;
+        }
+
+        public static T Add<T>(string name, Transform parent, bool active = true) where T : Component
+        {
+            return Obj(name, parent, active).AddComponent<T>();
+        }
+
+        public static TextMeshProUGUI Label(string name, Transform parent, string text = "")
+        {
+            var label = Obj(name, parent).AddComponent<TextMeshProUGUI>();
+            label.text = text;
+            return label;
+        }
+
+        /// <summary>A button whose text is a copy key that AutoLocaliserTMProUGUI swaps for the text.</summary>
+        public static Button Button(string name, Transform parent, string copyKey, UnityAction onClick)
+        {
+            GameObject go = Obj(name, parent);
+            var button = go.AddComponent<Button>();
+            if (copyKey != null)
+            {
+                Label("Text", go.transform, copyKey).gameObject.AddComponent<AutoLocaliserTMProUGUI>();
+            }
+            if (onClick != null) button.onClick.AddListener(onClick);
+            return button;
+        }
+
+        /// <summary>A view of the menu for a section or a popup, hidden until the menu shows it.</summary>
+        public static GameObject View(MenuManager menu, string name, Transform parent, MenuSection section, PopupMenu popup = PopupMenu.None)
+        {
+            GameObject go = Obj(name, parent, false);
+            var view = go.AddComponent<AbstractMenuView>();
+            view.menuSection = section;
+            view.popupMenu = popup;
+            menu.views.Add(view);
+            return go;
+        }
+
+        public static Image Image(string name, Transform parent)
+        {
+            return Obj(name, parent).AddComponent<Image>();
+        }
+    }
+}
