@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using TMPro;
 using UnityEngine;
 
 /// <summary>
@@ -7,6 +8,10 @@ using UnityEngine;
 public class GenericPopupSmall : MonoBehaviour
 {
 	private static readonly List<GenericPopupSmall> _open = new List<GenericPopupSmall>();
+
+	public TextMeshProUGUI title;
+	public TextMeshProUGUI message;
+	public TextMeshProUGUI button;
 
 	public static bool isVisible
 	{
@@ -19,6 +24,14 @@ public class GenericPopupSmall : MonoBehaviour
 		{
 			_open[_open.Count - 1].gameObject.SetActive(false);
 		}
+	}
+
+	public void Show(string titleText, string messageText, string buttonText)
+	{
+		title.text = titleText;
+		message.text = messageText;
+		button.text = buttonText;
+		gameObject.SetActive(true);
 	}
 
 	void OnEnable()

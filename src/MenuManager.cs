@@ -16,8 +16,8 @@ public class MenuManager : MonoBehaviour
 	public bool allowInput = true;
 	public List<AbstractMenuView> views = new List<AbstractMenuView>();
 	public RewardPopup rewardPopup;
+	public GenericPopupSmall errorPopup;
 	public float animationDuration = 1f;
-	public ErrorPopupVO errorPopupVO { get; private set; }
 	public UnitDefinition viewedUnitDefinition { get; private set; }
 	public Unit viewedUnit { get; private set; }
 
@@ -174,8 +174,7 @@ public class MenuManager : MonoBehaviour
 
 	public void ShowErrorPopup(ErrorPopupVO errorPopupVO)
 	{
-		this.errorPopupVO = errorPopupVO;
-		ShowPopup(PopupMenu.Error);
+		errorPopup.Show(errorPopupVO.titleText, errorPopupVO.messageText, errorPopupVO.buttonText);
 	}
 
 	public void ShowViewUnit(UnitDefinition unitDefinition, Unit unit, Action onClose)

@@ -20,5 +20,13 @@ namespace Start
             Host.LoadScene(LoaderScene.loader_screen.ToString());
             Host.Frame();
         }
+
+        /// <summary>Runs frames until the loader has opened the main menu and it has started, for 60 seconds of game time at most.</summary>
+        public static bool ToMainMenu()
+        {
+            for (int i = 0; i < 60 / Host.FrameTime && Host.ActiveScene != LoaderScene.main_menu.ToString(); i++) Host.Frame();
+            Host.Run(0.1f);
+            return Host.ActiveScene == LoaderScene.main_menu.ToString();
+        }
     }
 }

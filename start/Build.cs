@@ -18,6 +18,21 @@ namespace Start
             return go;
         }
 
+        /// <summary>
+        /// An object kept as a prefab: active itself under an inactive store, so nothing on it runs until
+        /// the game instantiates it. The store is left out of what the screen shows.
+        /// </summary>
+        public static GameObject Prefab(string name)
+        {
+            GameObject store = Host.Find("Prefabs");
+            if (store == null)
+            {
+                store = Obj("Prefabs", null, false);
+                store.hideFlags = HideFlags.HideInHierarchy;
+            }
+            return Obj(name, store.transform);
+        }
+
         public static T Add<T>(string name, Transform parent, bool active = true) where T : Component
         {
             return Obj(name, parent, active).AddComponent<T>();

@@ -1,5 +1,7 @@
+using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using B = Start.Build;
 
 namespace Start
 {
@@ -8,17 +10,19 @@ namespace Start
     {
         public static void Build()
         {
-            var menu = Start.Build.Add<MenuManager>("MenuManager", null);
-            Transform canvas = Start.Build.Obj("Canvas").transform;
+            MenuManager menu = B.Obj("MenuManager", null, false).AddComponent<MenuManager>();
+            Transform canvas = B.Obj("Canvas").transform;
             TopBar(canvas);
-            GameObject home = Start.Build.View(menu, "Home", canvas, MenuSection.Home);
-            Start.Build.Label("Title", home.transform, "ref_Home").gameObject.AddComponent<AutoLocaliserTMProUGUI>();
+            Home(menu, canvas);
+            Settings(menu, canvas);
+            menu.errorPopup = SmallPopup(canvas);
+            menu.gameObject.SetActive(true);
         }
 
         /// <summary>The counters of the top bar, each a label that follows the player.</summary>
         static void TopBar(Transform canvas)
         {
-            Transform bar = Start.Build.Obj("TopBar", canvas).transform;
+            Transform bar = B.Obj("TopBar", canvas).transform;
             Counter<Coins>("Coins", bar);
             Counter<GemsText>("Gems", bar);
             Counter<SocialPointsText>("SocialPoints", bar);
@@ -30,11 +34,85 @@ namespace Start
 
         static T Counter<T>(string name, Transform parent) where T : Component
         {
-            GameObject go = Start.Build.Obj(name, parent, false);
+            GameObject go = B.Obj(name, parent, false);
             go.AddComponent<LayoutElement>();
             var counter = go.AddComponent<T>();
             go.SetActive(true);
             return counter;
+        }
+
+        static void Home(MenuManager menu, Transform canvas)
+        {
+            Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
+            Localised("Title", home, "ref_Home");
+            foreach (MenuSection section in new[] { MenuSection.Settings })
+                B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
+        }
+
+        /// <summary>A label whose copy key is swapped for the text when it starts.</summary>
+        public static TextMeshProUGUI Localised(string name, Transform parent, string copyKey)
+        {
+            TextMeshProUGUI label = B.Label(name, parent, copyKey);
+            label.gameObject.AddComponent<AutoLocaliserTMProUGUI>();
+            return label;
+        }
+
+        /// <summary>Settings: the language drop-down, its items made from a prefab row.</summary>
+        static void Settings(MenuManager menu, Transform canvas)
+        {
+            Transform settings = B.View(menu, "Settings", canvas, MenuSection.Settings).transform;
+            Localised("Title", settings, "ref_Settings");
+            GameObject note = B.Obj("Note", settings);
+            note.AddComponent<Text>().text = "ref_language";
+            note.AddComponent<AutoLocaliserText>();
+
+            GameObject row = B.Prefab("DropDownItem");
+            row.AddComponent<Image>();
+            Button rowButton = row.AddComponent<Button>();
+            var renderer = row.AddComponent<DropDownItemRenderer>();
+            B.Label("Text", row.transform);
+            Host.Wire(rowButton.onClick, renderer, "OnClick");
+
+            GameObject go = B.Obj("Language", settings, false);
+            go.transform.localPosition = new Vector3(0f, -500f, 0f);
+            var dropDown = go.AddComponent<DropDownLanguage>();
+            var clickAnywhere = go.AddComponent<ClickAnywhere>();
+            clickAnywhere.enabled = false;
+            Button main = B.Button("MainButton", go.transform, null, null);
+            Host.Wire(main.onClick, dropDown, "toggleOpen");
+            dropDown.textMainButton = B.Label("Text", main.transform);
+            dropDown.scrollView = B.Obj("ScrollView", go.transform);
+            dropDown.scrollView.AddComponent<RectMask2D>();
+            dropDown.container = B.Obj("Container", dropDown.scrollView.transform).transform;
+            dropDown.prefabButton = row;
+            dropDown.saveString = "language";
+            dropDown.OnSelect = new OnSelectEvent();
+            Host.Wire(dropDown.OnSelect, dropDown, "OnLanguageChange");
+            clickAnywhere.insideRectTransformArray = new[] { (RectTransform)dropDown.scrollView.transform, (RectTransform)main.transform };
+            clickAnywhere.OnClickOutside = new UnityEngine.Events.UnityEvent();
+            Host.Wire(clickAnywhere.OnClickOutside, dropDown, "Close");
+            go.SetActive(true);
+        }
+
+        /// <summary>The small popup that errors show in; its fonts follow the language.</summary>
+        static GenericPopupSmall SmallPopup(Transform canvas)
+        {
+            GameObject go = B.Obj("GenericPopupSmall", canvas, false);
+            var popup = go.AddComponent<GenericPopupSmall>();
+            var fonts = go.AddComponent<GenericSmallPopupFontOutlineManager>();
+            fonts.defaultFont = Font("font_default");
+            fonts.japaneseFont = Font("font_ja");
+            fonts.koreanFont = Font("font_ko");
+            popup.title = B.Label("Title", go.transform);
+            popup.message = B.Label("Message", go.transform);
+            Button ok = B.Button("OK", go.transform, null, () => popup.gameObject.SetActive(false));
+            popup.button = B.Label("Text", ok.transform);
+            return popup;
+        }
+
+        static TMP_FontAsset Font(string name)
+        {
+            return new TMP_FontAsset { name = name };
         }
     }
 }

@@ -8,6 +8,7 @@ namespace Start
         public static int Main(string[] args)
         {
             Boot.Start();
+            if (!Boot.ToMainMenu()) Console.WriteLine("the main menu did not open");
             string line;
             while ((line = Console.In.ReadLine()) != null)
                 if (!Commands.Execute(line, Console.Out)) break;

@@ -3,6 +3,7 @@
 // data file (protobuf JSON of Player); every other command gets its empty result. No game rule is
 // computed here: the game computes its own results.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Reflection;
@@ -18,6 +19,13 @@ namespace GameServer
         readonly HttpListener _listener = new HttpListener();
         readonly Player _player;
         readonly Thread _thread;
+        readonly List<RpcCommand> _received = new List<RpcCommand>();
+
+        /// <summary>Every command received so far, in order.</summary>
+        public List<RpcCommand> Received
+        {
+            get { lock (_received) return new List<RpcCommand>(_received); }
+        }
 
         /// <summary>Listens at the URL (a loopback address ending with a path) until disposed.</summary>
         public GameServer(string url)
@@ -58,6 +66,7 @@ namespace GameServer
         public RpcResultBatch Answer(RpcCommandBatch batch)
         {
             var results = new RpcResultBatch { PlayerID = _player.PlayerID, RpcCount = batch.RpcCommands.Count };
+            lock (_received) _received.AddRange(batch.RpcCommands);
             foreach (RpcCommand command in batch.RpcCommands)
             {
                 var response = new RpcResponse { Rpc = command.Rpc };

@@ -37,7 +37,7 @@ namespace TMPro
                 return info;
             }
         }
-        internal override string Describe() { return enabled ? "\"" + _text + "\"" : null; }
+        internal override string Describe() { return enabled ? "\"" + _text + "\"" + (font ? " (" + font.name + ")" : "") : null; }
     }
 
     public class TextMeshProUGUI : TMP_Text { }

@@ -1,6 +1,9 @@
-// Stand-in for UnityEngine.Events: UnityEvent and UnityAction, runtime listeners only.
+// Stand-in for UnityEngine.Events: UnityEvent and UnityAction. Runtime listeners, and the persistent
+// calls a scene or prefab would hold (a target and a method name), which Instantiate carries into the
+// clone pointed at the clone's objects.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine.Events
 {
@@ -9,8 +12,30 @@ namespace UnityEngine.Events
 
     public abstract class UnityEventBase
     {
-        /// <summary>A copy for a cloned object: runtime listeners stay with the original.</summary>
-        internal UnityEventBase CloneEmpty() { return (UnityEventBase)Activator.CreateInstance(GetType()); }
+        internal List<KeyValuePair<Object, string>> persistent = new List<KeyValuePair<Object, string>>();
+
+        /// <summary>Calls each persistent method: with the event's argument when it takes one.</summary>
+        protected void InvokePersistent(object[] args)
+        {
+            foreach (var call in persistent.ToArray())
+            {
+                if (!Object.Alive(call.Key)) continue;
+                MethodInfo method = null;
+                foreach (MethodInfo m in call.Key.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                    if (m.Name == call.Value && (m.GetParameters().Length == args.Length || m.GetParameters().Length == 0)) { method = m; break; }
+                if (method == null) throw new MissingMethodException(call.Key.GetType().Name, call.Value);
+                method.Invoke(call.Key, method.GetParameters().Length == 0 ? null : args);
+            }
+        }
+
+        /// <summary>A copy for a cloned object: the persistent calls, aimed into the clone; no runtime listener.</summary>
+        internal UnityEventBase CloneFor(Dictionary<Object, Object> map)
+        {
+            var copy = (UnityEventBase)Activator.CreateInstance(GetType());
+            foreach (var call in persistent)
+                copy.persistent.Add(new KeyValuePair<Object, string>(map.TryGetValue(call.Key, out Object mapped) ? mapped : call.Key, call.Value));
+            return copy;
+        }
     }
 
     [Serializable]
@@ -19,8 +44,11 @@ namespace UnityEngine.Events
         readonly List<UnityAction> _calls = new List<UnityAction>();
         public void AddListener(UnityAction call) { _calls.Add(call); }
         public void RemoveListener(UnityAction call) { _calls.Remove(call); }
-        public void RemoveAllListeners() { _calls.Clear(); }
-        public void Invoke() { foreach (UnityAction call in _calls.ToArray()) call(); }
+        public void Invoke()
+        {
+            InvokePersistent(new object[0]);
+            foreach (UnityAction call in _calls.ToArray()) call();
+        }
     }
 
     [Serializable]
@@ -29,7 +57,10 @@ namespace UnityEngine.Events
         readonly List<UnityAction<T0>> _calls = new List<UnityAction<T0>>();
         public void AddListener(UnityAction<T0> call) { _calls.Add(call); }
         public void RemoveListener(UnityAction<T0> call) { _calls.Remove(call); }
-        public void RemoveAllListeners() { _calls.Clear(); }
-        public void Invoke(T0 arg0) { foreach (UnityAction<T0> call in _calls.ToArray()) call(arg0); }
+        public void Invoke(T0 arg0)
+        {
+            InvokePersistent(new object[] { arg0 });
+            foreach (UnityAction<T0> call in _calls.ToArray()) call(arg0);
+        }
     }
 }

@@ -46,6 +46,15 @@ namespace UnityEngine
             return handled;
         }
 
+        /// <summary>
+        /// Wires an event to a method by name, as a scene or prefab saved in the editor holds it: the call
+        /// is kept when the object is instantiated, aimed at the clone's copy of the target.
+        /// </summary>
+        public static void Wire(Events.UnityEventBase ev, Object target, string methodName)
+        {
+            ev.persistent.Add(new System.Collections.Generic.KeyValuePair<Object, string>(target, methodName));
+        }
+
         /// <summary>Types the text into the object's input field and ends the edit; false when it has none.</summary>
         public static bool Type(GameObject target, string text)
         {
@@ -56,14 +65,21 @@ namespace UnityEngine
             return true;
         }
 
-        /// <summary>The active object at a path of names from a root, such as "Canvas/Menu/Button"; null if none.</summary>
+        /// <summary>
+        /// The object at a path of names from a root, such as "Canvas/Menu/Button"; a part "#N" is the
+        /// N-th child (from 0), for children of the same name. Null if none.
+        /// </summary>
         public static GameObject Find(string path)
         {
             string[] parts = path.Trim('/').Split('/');
             foreach (GameObject root in Scene.roots.ToArray())
             {
                 if (root.name != parts[0]) continue;
-                Transform t = parts.Length == 1 ? root.transform : root.transform.Find(string.Join("/", parts, 1, parts.Length - 1));
+                Transform t = root.transform;
+                for (int i = 1; i < parts.Length && t != null; i++)
+                    t = parts[i].StartsWith("#") && int.TryParse(parts[i].Substring(1), out int n)
+                        ? (n >= 0 && n < t.childCount ? t.GetChild(n) : null)
+                        : t.Find(parts[i]);
                 if (t != null) return t.gameObject;
             }
             return null;
@@ -71,7 +87,10 @@ namespace UnityEngine
 
         public static IEnumerable<GameObject> Roots { get { return Scene.roots.ToArray(); } }
 
-        /// <summary>The active objects under the path (all roots when null), indented, with their texts and states.</summary>
+        /// <summary>
+        /// The active objects under the path (all roots when null), indented, with their texts and states;
+        /// what a mask of no height hides is left out.
+        /// </summary>
         public static string Show(string path = null)
         {
             var sb = new StringBuilder();
@@ -83,6 +102,7 @@ namespace UnityEngine
         static void Dump(GameObject go, int depth, StringBuilder sb)
         {
             if (!go || !go.activeInHierarchy || (go.hideFlags & HideFlags.HideInHierarchy) != 0) return;
+            if (go.GetComponent<UI.RectMask2D>() != null && go.GetComponent<RectTransform>().sizeDelta.y <= 0f) return;
             sb.Append(' ', depth * 2).Append(go.name);
             foreach (Component c in go.components)
             {

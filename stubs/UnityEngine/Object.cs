@@ -89,10 +89,10 @@ namespace UnityEngine
             for (Type t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsLiteral || f.IsInitOnly && !typeof(Object).IsAssignableFrom(f.FieldType)) continue;
+                    if (f.IsLiteral) continue;
                     object value = f.GetValue(c);
                     if (value is Object o && map.TryGetValue(o, out Object mapped)) f.SetValue(c, mapped);
-                    else if (value is Events.UnityEventBase ev) f.SetValue(c, ev.CloneEmpty());
+                    else if (value is Events.UnityEventBase ev) f.SetValue(c, ev.CloneFor(map));
                     else if (value is Array array) f.SetValue(c, RemapArray(array, map));
                     else if (value is IList list && value.GetType().IsGenericType && f.FieldType.IsGenericType) f.SetValue(c, RemapList(list, map));
                 }

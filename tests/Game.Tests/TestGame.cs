@@ -18,6 +18,9 @@ namespace Game.Tests
     {
         static GameServer.GameServer _server;
 
+        /// <summary>The commands the game sent to the server so far.</summary>
+        public static System.Collections.Generic.List<model.protobufs.RpcCommand> Sent { get { return _server.Received; } }
+
         public static void Boot()
         {
             if (_server == null)
@@ -42,8 +45,7 @@ namespace Game.Tests
         public static void BootToMainMenu()
         {
             Boot();
-            for (int i = 0; i < 300 && Host.ActiveScene != LoaderScene.main_menu.ToString(); i++) Host.Frame();
-            Host.Frame();
+            Start.Boot.ToMainMenu();
         }
 
         /// <summary>Forgets every singleton and the reward popup queue, as a new launch would.</summary>
