@@ -2,13 +2,15 @@ using TMPro;
 using UnityEngine;
 
 /// <summary>
-/// Shows one tooltip text at a time beside the object it is about.
+/// Shows one tooltip text at a time beside the object it is about, for a few seconds.
 /// </summary>
 public class ToolTipSpawner : MonoBehaviour
 {
 	public static ToolTipSpawner Instance { get; private set; }
 	public TextMeshProUGUI toolTip;
 	public GameObject target { get; private set; }
+	public float duration = 2f;
+	private float _timeLeft;
 
 	void Awake()
 	{
@@ -20,5 +22,14 @@ public class ToolTipSpawner : MonoBehaviour
 		this.target = target;
 		toolTip.text = text;
 		toolTip.gameObject.SetActive(true);
+		_timeLeft = duration;
+	}
+
+	void Update()
+	{
+		if (toolTip.gameObject.activeSelf && (_timeLeft -= Time.deltaTime) <= 0f)
+		{
+			toolTip.gameObject.SetActive(false);
+		}
 	}
 }

@@ -16,6 +16,7 @@ namespace Start
             Home(menu, canvas);
             Settings(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
+            ToolTips(canvas);
             menu.gameObject.SetActive(true);
         }
 
@@ -24,9 +25,9 @@ namespace Start
         {
             Transform bar = B.Obj("TopBar", canvas).transform;
             Counter<Coins>("Coins", bar);
-            Counter<GemsText>("Gems", bar);
-            Counter<SocialPointsText>("SocialPoints", bar);
-            Counter<SummonTicketsRareText>("SummonTickets", bar);
+            Tip(Counter<GemsText>("Gems", bar));
+            Tip(Counter<SocialPointsText>("SocialPoints", bar));
+            Tip(Counter<SummonTicketsRareText>("SummonTickets", bar));
             Counter<TotalHeroesText>("Heroes", bar);
             Counter<MaxHeroesText>("MaxHeroes", bar);
             Counter<MaxRunesText>("MaxRunes", bar);
@@ -39,6 +40,23 @@ namespace Start
             var counter = go.AddComponent<T>();
             go.SetActive(true);
             return counter;
+        }
+
+        /// <summary>Tapping the counter shows what it counts, through its OnClick.</summary>
+        static void Tip(Component counter)
+        {
+            Button button = counter.gameObject.AddComponent<Button>();
+            Host.Wire(button.onClick, counter, "OnClick", counter.gameObject);
+        }
+
+        /// <summary>The tooltip that shows one text at a time.</summary>
+        static void ToolTips(Transform canvas)
+        {
+            GameObject go = B.Obj("ToolTipSpawner", canvas, false);
+            var spawner = go.AddComponent<ToolTipSpawner>();
+            spawner.toolTip = B.Label("ToolTip", go.transform);
+            spawner.toolTip.gameObject.SetActive(false);
+            go.SetActive(true);
         }
 
         static void Home(MenuManager menu, Transform canvas)

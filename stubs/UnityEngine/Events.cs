@@ -13,18 +13,24 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal List<KeyValuePair<Object, string>> persistent = new List<KeyValuePair<Object, string>>();
+        internal List<object> arguments = new List<object>();
 
-        /// <summary>Calls each persistent method: with the event's argument when it takes one.</summary>
+        /// <summary>
+        /// Calls each persistent method: with its saved argument when it has one, else with the event's
+        /// argument when it takes one.
+        /// </summary>
         protected void InvokePersistent(object[] args)
         {
-            foreach (var call in persistent.ToArray())
+            for (int i = 0; i < persistent.Count; i++)
             {
+                var call = persistent[i];
+                object[] callArgs = arguments[i] != null ? new[] { arguments[i] } : args;
                 if (!Object.Alive(call.Key)) continue;
                 MethodInfo method = null;
                 foreach (MethodInfo m in call.Key.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
-                    if (m.Name == call.Value && (m.GetParameters().Length == args.Length || m.GetParameters().Length == 0)) { method = m; break; }
+                    if (m.Name == call.Value && (m.GetParameters().Length == callArgs.Length || m.GetParameters().Length == 0)) { method = m; break; }
                 if (method == null) throw new MissingMethodException(call.Key.GetType().Name, call.Value);
-                method.Invoke(call.Key, method.GetParameters().Length == 0 ? null : args);
+                method.Invoke(call.Key, method.GetParameters().Length == 0 ? null : callArgs);
             }
         }
 
@@ -34,6 +40,8 @@ namespace UnityEngine.Events
             var copy = (UnityEventBase)Activator.CreateInstance(GetType());
             foreach (var call in persistent)
                 copy.persistent.Add(new KeyValuePair<Object, string>(map.TryGetValue(call.Key, out Object mapped) ? mapped : call.Key, call.Value));
+            foreach (object argument in arguments)
+                copy.arguments.Add(argument is Object o && map.TryGetValue(o, out Object mapped) ? mapped : argument);
             return copy;
         }
     }

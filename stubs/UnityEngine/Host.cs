@@ -47,12 +47,14 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Wires an event to a method by name, as a scene or prefab saved in the editor holds it: the call
-        /// is kept when the object is instantiated, aimed at the clone's copy of the target.
+        /// Wires an event to a method by name, as a scene or prefab saved in the editor holds it, with the
+        /// argument saved for the call if any: the call is kept when the object is instantiated, aimed at
+        /// the clone's copy of the target.
         /// </summary>
-        public static void Wire(Events.UnityEventBase ev, Object target, string methodName)
+        public static void Wire(Events.UnityEventBase ev, Object target, string methodName, object argument = null)
         {
             ev.persistent.Add(new System.Collections.Generic.KeyValuePair<Object, string>(target, methodName));
+            ev.arguments.Add(argument);
         }
 
         /// <summary>Types the text into the object's input field and ends the edit; false when it has none.</summary>
