@@ -4,11 +4,13 @@ using UnityEngine;
 
 /// <summary>
 /// One hero in a unit list, with the stats the list filters and sorts by; its label shows the stat
-/// of the current sort.
+/// of the current sort, and a mark whether the hero is picked.
 /// </summary>
 public class BlankUnit : MonoBehaviour
 {
+	public TextMeshProUGUI nameText;
 	public TextMeshProUGUI sortText;
+	public GameObject selectedMark;
 	public Unit unitVO;
 	public UnitDefinition unitDefinitionVO;
 	public ElementType element;
@@ -20,6 +22,48 @@ public class BlankUnit : MonoBehaviour
 	public int rarity;
 	public int cost;
 	public int runeValue;
+
+	/// <summary>
+	/// Shows the hero: stats grow evenly from base at level 1 to max at the definition's max level.
+	/// </summary>
+	public void SetUnit(Unit unit)
+	{
+		unitVO = unit;
+		unitDefinitionVO = unit.UnitDefinition;
+		element = (ElementType)unitDefinitionVO.Element;
+		level = unit.Level;
+		float growth = unitDefinitionVO.MaxLevel > 1 ? (float)(level - 1) / (unitDefinitionVO.MaxLevel - 1) : 0f;
+		hp = Grow(unitDefinitionVO.BaseHitPoints, unitDefinitionVO.MaxHitPoints, growth) + unit.XHP;
+		atk = Grow(unitDefinitionVO.BaseAttack, unitDefinitionVO.MaxAttack, growth) + unit.XAT;
+		def = Grow(unitDefinitionVO.BaseDefence, unitDefinitionVO.MaxDefence, growth) + unit.XDF;
+		rec = Grow(unitDefinitionVO.BaseRecovery, unitDefinitionVO.MaxRecovery, growth) + unit.XRC;
+		rarity = unitDefinitionVO.Rarity;
+		cost = unitDefinitionVO.TeamCost;
+		runeValue = unit.Runes.Count;
+		if (nameText != null)
+		{
+			nameText.text = CopyManager.Instance.GetString("ref_" + unitDefinitionVO.UnitID + "_Name");
+		}
+	}
+
+	private static int Grow(int baseValue, int maxValue, float growth)
+	{
+		return baseValue + Mathf.RoundToInt((Mathf.Max(maxValue, baseValue) - baseValue) * growth);
+	}
+
+	public bool selected
+	{
+		get { return selectedMark != null && selectedMark.activeSelf; }
+		set { if (selectedMark != null) selectedMark.SetActive(value); }
+	}
+
+	/// <summary>
+	/// Hands the hero to the list that shows this row.
+	/// </summary>
+	public void OnTap()
+	{
+		GetComponentInParent<HaloFramework.Units>().TapUnit(unitVO);
+	}
 
 	public void SetSortText(BlankUnitSort sort)
 	{

@@ -15,6 +15,7 @@ namespace Start
             TopBar(canvas);
             Home(menu, canvas);
             Settings(menu, canvas);
+            HeroesScreen.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
             ToolTips(canvas);
             menu.gameObject.SetActive(true);
@@ -63,7 +64,7 @@ namespace Start
         {
             Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
             Localised("Title", home, "ref_Home");
-            foreach (MenuSection section in new[] { MenuSection.Settings })
+            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
         }
 
@@ -75,7 +76,7 @@ namespace Start
             return label;
         }
 
-        /// <summary>Settings: the language drop-down, its items made from a prefab row.</summary>
+        /// <summary>Settings: the language drop-down.</summary>
         static void Settings(MenuManager menu, Transform canvas)
         {
             Transform settings = B.View(menu, "Settings", canvas, MenuSection.Settings).transform;
@@ -83,17 +84,27 @@ namespace Start
             GameObject note = B.Obj("Note", settings);
             note.AddComponent<Text>().text = "ref_language";
             note.AddComponent<AutoLocaliserText>();
+            DropDown<DropDownLanguage>("Language", settings, "language", d => { Host.Wire(d.OnSelect, d, "OnLanguageChange"); });
+        }
 
-            GameObject row = B.Prefab("DropDownItem");
-            row.AddComponent<Image>();
-            Button rowButton = row.AddComponent<Button>();
-            var renderer = row.AddComponent<DropDownItemRenderer>();
-            B.Label("Text", row.transform);
-            Host.Wire(rowButton.onClick, renderer, "OnClick");
+        /// <summary>
+        /// A drop-down as the scenes hold one: a main button that opens it, a list whose rows come from a
+        /// prefab, closed by a click outside it. It starts once configure has set what it needs.
+        /// </summary>
+        public static T DropDown<T>(string name, Transform parent, string saveString, System.Action<T> configure) where T : DropDown
+        {
+            GameObject row = Host.Find("Prefabs/DropDownItem") ?? B.Prefab("DropDownItem");
+            if (row.GetComponent<DropDownItemRenderer>() == null)
+            {
+                row.AddComponent<Image>();
+                Button rowButton = row.AddComponent<Button>();
+                Host.Wire(rowButton.onClick, row.AddComponent<DropDownItemRenderer>(), "OnClick");
+                B.Label("Text", row.transform);
+            }
 
-            GameObject go = B.Obj("Language", settings, false);
+            GameObject go = B.Obj(name, parent, false);
             go.transform.localPosition = new Vector3(0f, -500f, 0f);
-            var dropDown = go.AddComponent<DropDownLanguage>();
+            var dropDown = go.AddComponent<T>();
             var clickAnywhere = go.AddComponent<ClickAnywhere>();
             clickAnywhere.enabled = false;
             Button main = B.Button("MainButton", go.transform, null, null);
@@ -103,13 +114,14 @@ namespace Start
             dropDown.scrollView.AddComponent<RectMask2D>();
             dropDown.container = B.Obj("Container", dropDown.scrollView.transform).transform;
             dropDown.prefabButton = row;
-            dropDown.saveString = "language";
+            dropDown.saveString = saveString;
             dropDown.OnSelect = new OnSelectEvent();
-            Host.Wire(dropDown.OnSelect, dropDown, "OnLanguageChange");
             clickAnywhere.insideRectTransformArray = new[] { (RectTransform)dropDown.scrollView.transform, (RectTransform)main.transform };
             clickAnywhere.OnClickOutside = new UnityEngine.Events.UnityEvent();
             Host.Wire(clickAnywhere.OnClickOutside, dropDown, "Close");
+            configure(dropDown);
             go.SetActive(true);
+            return dropDown;
         }
 
         /// <summary>The small popup that errors show in; its fonts follow the language.</summary>
