@@ -2,10 +2,11 @@ using System;
 using HaloFramework;
 using model.protobufs;
 using UnityEngine;
+using UnityEngine.Events;
 
 /// <summary>
 /// The fusion animation: the base and ingredient thumbnails, the predicted and actual results. It
-/// raises OnFusionAnimStart when played and OnFusionAnimComplete when it ends.
+/// raises OnFusionAnimStart when played, and OnFusionAnimComplete and onComplete when it ends.
 /// </summary>
 public class FusionAnim : MonoBehaviour
 {
@@ -13,6 +14,7 @@ public class FusionAnim : MonoBehaviour
 	public static event Action OnFusionAnimComplete;
 
 	public float duration = 1.5f;
+	public UnityEvent onComplete = new UnityEvent();
 	public FusionIngredient thumbnailBase;
 	public FusionIngredient[] ingredientThumbnails;
 	public Unit initialBase;
@@ -48,6 +50,7 @@ public class FusionAnim : MonoBehaviour
 			{
 				OnFusionAnimComplete();
 			}
+			onComplete.Invoke();
 		}
 	}
 }

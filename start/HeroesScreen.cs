@@ -39,6 +39,13 @@ namespace Start
                 Host.Wire(d.OnSelect, units, "OnSetSelected");
             });
             units.rows = B.Obj("Rows", go.transform).transform;
+
+            GameObject fuse = FusePanel.Build(heroes, units).gameObject;
+            foreach (HeroSection section in new[] { HeroSection.Fuse })
+            {
+                GameObject panel = fuse;
+                B.Button(section.ToString(), heroes, "ref_" + section, () => panel.SetActive(!panel.activeSelf));
+            }
             go.SetActive(true);
             return units;
         }
