@@ -32,6 +32,7 @@ namespace Start
             catch (Exception e)
             {
                 output.WriteLine("failed: " + e.Message);
+                Debug.LogException(e);
             }
             return true;
         }

@@ -40,11 +40,15 @@ namespace Start
             });
             units.rows = B.Obj("Rows", go.transform).transform;
 
-            GameObject fuse = FusePanel.Build(heroes, units).gameObject;
-            foreach (HeroSection section in new[] { HeroSection.Fuse })
+            GameObject[] panels = { FusePanel.Build(heroes, units).gameObject, EvolvePanel.Build(heroes, units).gameObject };
+            HeroSection[] sections = { HeroSection.Fuse, HeroSection.Evolve };
+            for (int i = 0; i < panels.Length; i++)
             {
-                GameObject panel = fuse;
-                B.Button(section.ToString(), heroes, "ref_" + section, () => panel.SetActive(!panel.activeSelf));
+                GameObject panel = panels[i];
+                B.Button(sections[i].ToString(), heroes, "ref_" + sections[i], () =>
+                {
+                    foreach (GameObject other in panels) other.SetActive(other == panel && !panel.activeSelf);
+                });
             }
             go.SetActive(true);
             return units;

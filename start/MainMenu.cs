@@ -11,12 +11,15 @@ namespace Start
         public static void Build()
         {
             MenuManager menu = B.Obj("MenuManager", null, false).AddComponent<MenuManager>();
+            menu.gameObject.AddComponent<Library>();
             Transform canvas = B.Obj("Canvas").transform;
             TopBar(canvas);
             Home(menu, canvas);
             Settings(menu, canvas);
             HeroesScreen.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
+            Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
+            Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
             ToolTips(canvas);
             menu.gameObject.SetActive(true);
         }
@@ -66,6 +69,15 @@ namespace Start
             Localised("Title", home, "ref_Home");
             foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
+        }
+
+        /// <summary>A popup of the menu with its title and a close button that goes back.</summary>
+        public static GameObject Popup(MenuManager menu, Transform canvas, PopupMenu popup, string titleKey)
+        {
+            GameObject go = B.View(menu, popup.ToString(), canvas, MenuSection.None, popup);
+            Localised("Title", go.transform, titleKey);
+            B.Button("Close", go.transform, "ref_Close", menu.Back);
+            return go;
         }
 
         /// <summary>A label whose copy key is swapped for the text when it starts.</summary>

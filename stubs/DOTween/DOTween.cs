@@ -175,9 +175,14 @@ namespace DG.Tweening
         }
         internal static void Remove(Tween t) { _tweens.Remove(t); }
 
+        /// <summary>Advances every tween; an error in one is logged and the others go on.</summary>
         static void Update()
         {
-            foreach (Tween t in _tweens.ToArray()) t.Advance(t.ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime);
+            foreach (Tween t in _tweens.ToArray())
+            {
+                try { t.Advance(t.ignoreTimeScale ? Time.unscaledDeltaTime : Time.deltaTime); }
+                catch (Exception e) { Debug.LogException(e); }
+            }
         }
 
         public static Sequence Sequence() { return new Sequence(); }
