@@ -10,6 +10,11 @@ public class AchievementScrollContent : ScrollerContent
 		init();
 	}
 
+	void OnEnable()
+	{
+		UpdateView();
+	}
+
 	public void UpdateView()
 	{
 		dataList = GameModelManager.instance.achievementVOList.Cast<object>().ToList();

@@ -2,15 +2,16 @@ using model.protobufs;
 
 /// <summary>
 /// An achievement and the player's progress on it: each level has its own goal and reward, and the
-/// level reached is the number of levels whose reward was claimed.
+/// level reached is the number of levels whose reward was claimed. As a goal it shows its current
+/// level, and is complete once every level's reward is claimed.
 /// </summary>
-public class AchievementVO
+public class AchievementVO : IGoalComponent
 {
 	private const string TITLE_REF = "ref_{0}_title";
 	private const string DESC_REF = "ref_{0}_desc";
 
 	public string achievementID;
-	public MissionType missionType;
+	public MissionType missionType { get; private set; }
 	public string missionArg;
 	public AchievementDefinition[] achievementLevels;
 	/// <summary>
@@ -46,6 +47,26 @@ public class AchievementVO
 			}
 			return i;
 		}
+	}
+
+	private int shownLevel
+	{
+		get { return System.Math.Min(level, achievementLevels.Length - 1); }
+	}
+
+	public string desc
+	{
+		get { return GetLevelDescription(shownLevel); }
+	}
+
+	public Reward reward
+	{
+		get { return GetLevelReward(shownLevel); }
+	}
+
+	public bool complete
+	{
+		get { return level >= achievementLevels.Length; }
 	}
 
 	public string GetLevelDescription(int level)

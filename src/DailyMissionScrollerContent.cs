@@ -10,6 +10,11 @@ public class DailyMissionScrollerContent : ScrollerContent
 		init();
 	}
 
+	void OnEnable()
+	{
+		UpdateView();
+	}
+
 	public void UpdateView()
 	{
 		dataList = PlayerManager.instance.missionManager.dailyMissionVOList.Cast<object>().ToList();

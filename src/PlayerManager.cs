@@ -144,6 +144,21 @@ public class PlayerManager : Singleton<PlayerManager>
 		}
 	}
 
+	/// <summary>
+	/// Counts what the player did in the stats that missions and achievements follow, then lets the
+	/// goals see if one is now complete.
+	/// </summary>
+	private void CountGoal(Action<PlayerStats> count)
+	{
+		if (player.PlayerStats == null)
+		{
+			player.PlayerStats = new PlayerStats();
+		}
+		count(player.PlayerStats);
+		missionManager.RefreshMissions();
+		missionManager.RefreshAchievements();
+	}
+
 	#region Items, runes, shop
 
 	public int GetItem(string itemID)
@@ -399,6 +414,7 @@ public class PlayerManager : Singleton<PlayerManager>
 		PlayerVOUnitVODictionary[unit.UidString] = unit;
 		_newlyAcquiredHeroUIDs.Add(unit.UidString);
 		Collect(unitDefinition);
+		CountGoal(s => s.TotalUnitsAcquired++);
 		Raise(OnUnitVOListChange);
 		return unit;
 	}
@@ -450,6 +466,7 @@ public class PlayerManager : Singleton<PlayerManager>
 		unit.Level = evolved.Level;
 		unit.Xp = evolved.Xp;
 		Collect(unit.UnitDefinition);
+		CountGoal(s => s.TotalUnitsEvolved++);
 		Raise(OnItemVOListChange);
 		Raise(OnUnitVOListChange);
 		return unit;
@@ -546,6 +563,7 @@ public class PlayerManager : Singleton<PlayerManager>
 		}
 		Coins = result.Coins;
 		BatcherCommands.instance.unitFuse(baseUnit.Uid, uids);
+		CountGoal(s => { s.DailyUnitsFused += uids.Count; s.TotalUnitsFused += uids.Count; });
 		Raise(OnUnitVOListChange);
 		return result;
 	}

@@ -17,6 +17,8 @@ namespace Start
             Home(menu, canvas);
             Settings(menu, canvas);
             HeroesScreen.Build(menu, canvas);
+            GoalsScreen.Build(menu, canvas);
+            RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
             Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
             Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
@@ -67,8 +69,12 @@ namespace Start
         {
             Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
             Localised("Title", home, "ref_Home");
-            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Settings })
+            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Goals, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
+            GameObject dot = B.Obj("Dot", home.Find("Goals"), false);
+            dot.AddComponent<Image>().sprite = Sprite.Placeholder("red_dot");
+            dot.AddComponent<GoalNotificationDot>().goalType = GoalType.All;
+            dot.SetActive(true);
         }
 
         /// <summary>A popup of the menu with its title and a close button that goes back.</summary>

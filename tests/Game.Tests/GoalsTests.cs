@@ -1,0 +1,52 @@
+using System.Linq;
+using model.protobufs;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class GoalsTests
+    {
+        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
+
+        [Fact]
+        public void GoalsListClaimOneClaimAllTheDotAndTheBanners()
+        {
+            TestGame.BootToMainMenu();
+            Assert.True(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
+            TestGame.Run("click Canvas/Home/Goals");
+            Assert.Equal(new[] { "Fuser", "Adventurer", "Summoner" }, Enumerable.Range(0, 3).Select(i => Text("Canvas/Goals/DailyMissions/#" + i + "/Title")));
+            Assert.Equal("goal_questComplete", TestGame.Find<Image>("Canvas/Goals/DailyMissions/#1/Icon").sprite.name);
+            Assert.Equal("2", Text("Canvas/Goals/DailyMissions/#1/Reward/Quantity"));
+            Assert.Equal("0%", Text("Canvas/Goals/DailyMissions/#0/Progress/Percent"));
+
+            TestGame.Run("click Canvas/Goals/DailyMissions/#1/Claim", "wait 1.5");
+            Assert.Equal("+2", Text("Canvas/RewardPopup/QuantityOrName"));
+            Assert.Equal("122", Text("Canvas/RewardPopup/Delta/Total"));
+            TestGame.Run("click Canvas/RewardPopup/Close");
+            Assert.Equal(122, PlayerManager.instance.Gems);
+            Assert.Equal("daily_quest", TestGame.Sent.Last(c => c.Rpc == Rpc.MissionReward).MissionReward.MissionID);
+            Assert.False(Host.Find("Canvas/Goals/DailyMissions/#1/Claim").activeSelf);
+
+            TestGame.Run("click Canvas/Goals/AchievementTab", "click Canvas/Goals/ClaimAll", "click Canvas/RewardPopup/Close", "click Canvas/RewardPopup/Close");
+            Assert.Equal(5500, PlayerManager.instance.Coins);
+            Assert.Equal(125, PlayerManager.instance.Gems);
+            Assert.Equal(new[] { "fuse_heroes", "collect_heroes" }, TestGame.Sent.Where(c => c.Rpc == Rpc.AchievementReward).Select(c => c.AchievementReward.AchievementID));
+            Assert.False(TestGame.Find<Button>("Canvas/Goals/ClaimAll").interactable);
+            Assert.Equal("Fuse 10 heroes", Text("Canvas/Goals/Achievements/#0/Description"));
+            MenuManager.Instance.Back();
+            Assert.False(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
+
+            // Fusing a hero meets the daily fusion mission: its banner slides in.
+            PlayerManager.instance.PerformFusion(PlayerManager.instance.PlayerVOUnitVODictionary["3"], new System.Collections.Generic.List<Unit> { PlayerManager.instance.PlayerVOUnitVODictionary["7"] });
+            Host.Run(1f);
+            GameObject banner = Host.Find("Canvas/GoalCompleteHandler").GetComponentsInChildren<GoalCompleteNotification>().Single().gameObject;
+            Assert.Equal("Fuser", banner.transform.Find("Banner/Title").GetComponent<TextMeshProUGUI>().text);
+            Host.Run(5f);
+            Assert.False(banner.activeSelf);
+        }
+    }
+}
