@@ -32,6 +32,11 @@ public class BatcherCommands : Singleton<BatcherCommands>
 		Send(Rpc.LoginAccAdd, new RpcCommand { LoginAccAdd = new RpcLoginAccAdd { LoginAccID = loginAccID } });
 	}
 
+	public void loginAccClaim(string loginAccID)
+	{
+		Send(Rpc.LoginAccClaim, new RpcCommand { LoginAccClaim = new RpcLoginAccClaim { LoginAccID = loginAccID } });
+	}
+
 	public void missionReward(string missionID)
 	{
 		Send(Rpc.MissionReward, new RpcCommand { MissionReward = new RpcMissionReward { MissionID = missionID } });

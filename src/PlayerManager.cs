@@ -323,6 +323,27 @@ public class PlayerManager : Singleton<PlayerManager>
 		return _loginAccTrackers.Exists(t => t.loginAcc.loginAccID == loginAccID);
 	}
 
+	public bool CanClaimLoginAcc(string loginAccID)
+	{
+		LoginAccTrackerVO tracker = _loginAccTrackers.Find(t => t.id == loginAccID);
+		return tracker != null && tracker.canClaim;
+	}
+
+	/// <summary>
+	/// Gives the next day's rewards of the login accumulator, queueing their popups, and tells the
+	/// server; nothing when it cannot be claimed today.
+	/// </summary>
+	public void ClaimLoginAcc(string loginAccID)
+	{
+		LoginAccTrackerVO tracker = _loginAccTrackers.Find(t => t.id == loginAccID);
+		if (tracker == null || !tracker.canClaim)
+		{
+			return;
+		}
+		tracker.Claim();
+		BatcherCommands.instance.loginAccClaim(loginAccID);
+	}
+
 	#endregion
 
 	#region Premium gifts

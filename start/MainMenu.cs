@@ -19,6 +19,7 @@ namespace Start
             HeroesScreen.Build(menu, canvas);
             GoalsScreen.Build(menu, canvas);
             InboxScreen.Build(menu, canvas);
+            NewsScreenView.Build(menu, canvas);
             RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
             Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
@@ -70,7 +71,7 @@ namespace Start
         {
             Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
             Localised("Title", home, "ref_Home");
-            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.Settings })
+            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.News, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
             GameObject dot = B.Obj("Dot", home.Find("Goals"), false);
             dot.AddComponent<Image>().sprite = Sprite.Placeholder("red_dot");
