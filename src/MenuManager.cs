@@ -209,17 +209,17 @@ public class MenuManager : MonoBehaviour
 
 	/// <summary>
 	/// Shows the library popup revealing the heroes newly collected, which then count as seen;
-	/// onClose runs when the popup is closed, onComplete when the reveal has played.
+	/// onAnimationComplete runs when the reveal has played, onComplete when the popup is closed.
 	/// </summary>
-	public void ShowLibraryAnimation(Action onClose, bool force = false, Action onComplete = null)
+	public void ShowLibraryAnimation(Action onAnimationComplete, bool force = false, Action onComplete = null)
 	{
-		ShowPopup(PopupMenu.LibraryRewards, onClose);
+		ShowPopup(PopupMenu.LibraryRewards, onComplete);
 		Library.instance.playRevealAnimation = true;
 		PlayerManager.instance.SeeCollectedUnits();
 		DOVirtual.DelayedCall(animationDuration, () =>
 		{
 			Library.instance.playRevealAnimation = false;
-			if (onComplete != null) onComplete();
+			if (onAnimationComplete != null) onAnimationComplete();
 		}, false);
 	}
 }
