@@ -216,16 +216,39 @@ public class PlayerManager : Singleton<PlayerManager>
 	#region Level, unlockables, tutorial
 
 	/// <summary>
-	/// Adds player XP; every 100 XP times the level makes a level.
+	/// Adds player XP. Reaching a level takes that level's required XP (from the player level
+	/// rewards), and each level reached gives its rewards.
 	/// </summary>
 	public void AddXP(int xp)
 	{
 		player.Xp += xp;
-		while (player.Xp >= player.Level * 100)
+		PlayerLevelReward next;
+		while ((next = NextLevel) != null && player.Xp >= next.RequiredXP)
 		{
-			player.Xp -= player.Level * 100;
+			player.Xp -= next.RequiredXP;
 			player.Level++;
+			foreach (Reward reward in next.Rewards)
+			{
+				reward.Give();
+			}
 		}
+		Raise(OnPlayerChanged);
+	}
+
+	/// <summary>
+	/// What the next level takes and gives; null at the last level.
+	/// </summary>
+	public PlayerLevelReward NextLevel
+	{
+		get { return GameModelManager.instance.gameModel.playerLevelRewardVOList.Find(r => r.Level == player.Level + 1); }
+	}
+
+	/// <summary>
+	/// Renames the player.
+	/// </summary>
+	public void SetName(string name)
+	{
+		player.Name = name;
 		Raise(OnPlayerChanged);
 	}
 

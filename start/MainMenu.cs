@@ -24,6 +24,7 @@ namespace Start
             menu.errorPopup = SmallPopup(canvas);
             Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
             Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
+            BoxFull(menu, canvas);
             ToolTips(canvas);
             menu.gameObject.SetActive(true);
         }
@@ -105,6 +106,41 @@ namespace Start
             note.AddComponent<Text>().text = "ref_language";
             note.AddComponent<AutoLocaliserText>();
             DropDown<DropDownLanguage>("Language", settings, "language", d => { Host.Wire(d.OnSelect, d, "OnLanguageChange"); });
+
+            GameObject go = B.Obj("Player", settings, false);
+            var profile = go.AddComponent<PlayerProfile>();
+            GameObject name = B.Obj("Name", go.transform, false);
+            name.AddComponent<InputField>();
+            profile.nameInput = name.AddComponent<PlayerNameInput>();
+            profile.nameInput.submitButton = B.Button("Submit", go.transform, "ref_OK", null);
+            name.SetActive(true);
+            profile.level = B.Add<PlayerLevelComponent>("Level", go.transform);
+            profile.level.levelText = B.Label("Value", profile.level.transform);
+            profile.level.levelPercentText = B.Label("Percent", profile.level.transform);
+            profile.level.levelProgressBar = B.Image("Bar", profile.level.transform);
+            profile.stats = B.Label("Stats", go.transform);
+            go.SetActive(true);
+        }
+
+        /// <summary>The popups that say the hero or rune box is full, and the ones that expand them.</summary>
+        static void BoxFull(MenuManager menu, Transform canvas)
+        {
+            GameObject heroes = Popup(menu, canvas, PopupMenu.MaxHeroesExceeded, "ref_Heroes");
+            heroes.SetActive(false);
+            var maxHeroes = heroes.AddComponent<MaxHeroesExceeded>();
+            maxHeroes.textHeroes = B.Label("Heroes", heroes.transform);
+            maxHeroes.textMaxHeroes = B.Label("Max", heroes.transform);
+            Host.Wire(B.Button("Expand", heroes.transform, null, null).onClick, maxHeroes, "OnTapExpandHeroBox");
+            Host.Wire(B.Button("GoToHeroes", heroes.transform, null, null).onClick, maxHeroes, "OnTapGoToHeroes");
+            Popup(menu, canvas, PopupMenu.ExpandHeroBox, "ref_Heroes");
+
+            GameObject runes = Popup(menu, canvas, PopupMenu.MaxRunesExceeded, "ref_Runes");
+            var maxRunes = runes.AddComponent<MaxRunesExceeded>();
+            maxRunes.textRunes = B.Label("Runes", runes.transform);
+            maxRunes.textMaxRunes = B.Label("Max", runes.transform);
+            Host.Wire(B.Button("Expand", runes.transform, null, null).onClick, maxRunes, "OnTapExpandRuneBox");
+            Host.Wire(B.Button("GoToRunes", runes.transform, null, null).onClick, maxRunes, "OnTapGoToRunes");
+            Popup(menu, canvas, PopupMenu.ExpandRuneBox, "ref_Runes");
         }
 
         /// <summary>

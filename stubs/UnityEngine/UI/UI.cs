@@ -142,10 +142,14 @@ namespace UnityEngine.UI
             }
         }
 
-        /// <summary>Types each character through onValidateInput, as a keyboard would, then ends the edit.</summary>
+        /// <summary>
+        /// Replaces the text by typing each character through onValidateInput, as a keyboard would over
+        /// a selected field, then ends the edit.
+        /// </summary>
         void ITextInput.Type(string typed)
         {
             if (!interactable) return;
+            text = "";
             foreach (char c in typed)
             {
                 char added = onValidateInput != null ? onValidateInput(_text, _text.Length, c) : c;
