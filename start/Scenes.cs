@@ -23,6 +23,7 @@ namespace Start
                 Object.DontDestroyOnLoad(systems);
                 systems.AddComponent<ScreenFader>();
                 systems.AddComponent<LoadAssets>();
+                systems.AddComponent<BackButtonDetection>();
             }
             var controller = Build.Obj("GameController").AddComponent<GameController>();
             controller.loaderFlags = LoaderFlags.DataLoad | LoaderFlags.AssetLoad | LoaderFlags.SceneLoad;

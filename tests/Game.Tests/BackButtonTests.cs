@@ -1,0 +1,45 @@
+using model.protobufs;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class BackButtonTests
+    {
+        [Fact]
+        public void BackClosesPopupsThenScreensAndWaitsOutLoadingAndAnimations()
+        {
+            TestGame.BootToMainMenu();
+            TestGame.Run("click Canvas/Home/Heroes", "click Canvas/Heroes/Fuse", "key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Home));
+
+            // A small popup takes the press before the screen behind it.
+            TestGame.Run("click Canvas/Home/Settings");
+            MenuManager.Instance.ShowErrorPopup(new HaloFramework.ErrorPopupVO { titleText = "t", messageText = "m", buttonText = "b" });
+            TestGame.Run("key Escape");
+            Assert.False(Host.Find("Canvas/GenericPopupSmall").activeSelf);
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
+
+            MenuManager.Instance.ShowPopup(PopupMenu.ViewUnit);
+            TestGame.Run("key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
+
+            // While the fusion animation plays on the Heroes screen, Back waits.
+            MenuManager.Instance.ShowMenuSection(MenuSection.Heroes);
+            FusionAnim anim = Host.Find("Canvas/Heroes/FusePanel/FusionAnim").GetComponent<FusionAnim>();
+            anim.gameObject.SetActive(true);
+            anim.Play();
+            TestGame.Run("key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Heroes));
+            TestGame.Run("wait 2", "key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
+
+            // Nor does it act while a scene loads.
+            ScreenFader.isLoading = true;
+            TestGame.Run("key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
+            ScreenFader.isLoading = false;
+        }
+    }
+}
