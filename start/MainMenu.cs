@@ -74,6 +74,9 @@ namespace Start
             Localised("Title", home, "ref_Home");
             foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.News, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
+            var arena = B.Obj("Arena", home).AddComponent<ButtonLocked>();
+            MainMenu.Localised("Text", arena.transform, "ref_Arena");
+            Host.Wire(arena.onClick, arena, "ShowToolTip", "ref_Arena_locked");
             GameObject dot = B.Obj("Dot", home.Find("Goals"), false);
             dot.AddComponent<Image>().sprite = Sprite.Placeholder("red_dot");
             dot.AddComponent<GoalNotificationDot>().goalType = GoalType.All;
