@@ -4,16 +4,17 @@ using model.protobufs;
 using UnityEngine;
 
 /// <summary>
-/// Starts the game in the loader scene, as its loader flags say: loads the game model, fetches the
-/// player and loads the news (DataLoad), preloads the menu's assets (AssetLoad), and opens the main
-/// menu once both loading bars are full (SceneLoad). In combat it runs the camera effects of special
-/// moves.
+/// Loads what a scene needs, as its loader flags say: the game model, the player and the news
+/// (DataLoad); the assets of the scene it leads to, or of its own scene when it leads nowhere
+/// (AssetLoad); then the next scene once every bundle is in (SceneLoad). The loader scene does all
+/// three and leads to the main menu. In combat it runs the camera effects of special moves.
 /// </summary>
 public class GameController : MonoBehaviour
 {
 	public static GameController getInstance { get; private set; }
 
 	public LoaderFlags loaderFlags = LoaderFlags.None;
+	public LoaderScene nextScene = LoaderScene.main_menu;
 	public AutoBattleHandler autoBattleHandler = new AutoBattleHandler();
 	public Vignette vignette = new Vignette();
 	public bool performanceHighFlag { get; set; } = true;
@@ -42,7 +43,7 @@ public class GameController : MonoBehaviour
 		}
 		if ((loaderFlags & LoaderFlags.AssetLoad) != 0)
 		{
-			LoaderAssetStore.MenuStart();
+			Preload((loaderFlags & LoaderFlags.SceneLoad) != 0 ? nextScene : ScreenFader.targetLevelName);
 			yield return null;
 			while (AssetBundleManager.progress < 1f)
 			{
@@ -51,7 +52,18 @@ public class GameController : MonoBehaviour
 		}
 		if ((loaderFlags & LoaderFlags.SceneLoad) != 0)
 		{
-			ScreenFader.LoadLevel(LoaderScene.main_menu);
+			ScreenFader.LoadLevel(nextScene);
+		}
+	}
+
+	private static void Preload(LoaderScene scene)
+	{
+		switch (scene)
+		{
+			case LoaderScene.main_menu: LoaderAssetStore.MenuStart(); break;
+			case LoaderScene.quest_combat: LoaderAssetStore.QuestStart(); break;
+			case LoaderScene.pvp_combat: LoaderAssetStore.ArenaStart(); break;
+			case LoaderScene.HeroSelect: LoaderAssetStore.HeroSelectStart(); break;
 		}
 	}
 

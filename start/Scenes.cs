@@ -12,6 +12,9 @@ namespace Start
         {
             Host.RegisterScene(LoaderScene.loader_screen.ToString(), BuildLoader);
             Host.RegisterScene(LoaderScene.main_menu.ToString(), MainMenu.Build);
+            Host.RegisterScene(LoaderScene.quest_combat.ToString(), () => Combat<CombatHandler>());
+            Host.RegisterScene(LoaderScene.pvp_combat.ToString(), () => Combat<PvPCombatHandler>());
+            Host.RegisterScene(LoaderScene.HeroSelect.ToString(), () => Loader(LoaderFlags.AssetLoad));
         }
 
         /// <summary>The loader: the systems that outlive scenes, the game controller and the two loading bars.</summary>
@@ -25,11 +28,26 @@ namespace Start
                 systems.AddComponent<LoadAssets>();
                 systems.AddComponent<BackButtonDetection>();
             }
-            var controller = Build.Obj("GameController").AddComponent<GameController>();
-            controller.loaderFlags = LoaderFlags.DataLoad | LoaderFlags.AssetLoad | LoaderFlags.SceneLoad;
+            Loader(LoaderFlags.DataLoad | LoaderFlags.AssetLoad | LoaderFlags.SceneLoad);
             Transform canvas = Build.Obj("Canvas").transform;
             Bar<DataProgressBar>("DataProgressBar", canvas);
             Bar<AssetBundleProgressBar>("AssetBundleProgressBar", canvas);
+        }
+
+        /// <summary>The game controller, which loads what its flags say.</summary>
+        static GameController Loader(LoaderFlags flags)
+        {
+            var controller = Build.Obj("GameController").AddComponent<GameController>();
+            controller.loaderFlags = flags;
+            return controller;
+        }
+
+        /// <summary>A combat scene: its handler, and the game controller that loads the combat's assets.</summary>
+        static T Combat<T>() where T : AbstractCombatHandler
+        {
+            T handler = Build.Obj("CombatHandler").AddComponent<T>();
+            Loader(LoaderFlags.AssetLoad);
+            return handler;
         }
 
         static void Bar<T>(string name, Transform parent) where T : ProgressBar
