@@ -10,6 +10,98 @@ namespace Start
         public static void Build()
         {
             CombatTexts();
+            AbstractCharacterController hero = Character("Hero", 0, new Vector3(-3f, 0f, 0f), true);
+            AbstractCharacterController opponent = Character("Opponent", 0, new Vector3(3f, 0f, 0f), false);
+            hero.actualAttackedOpponent = opponent;
+            SpecialMoves(hero);
+            Paralysis();
+        }
+
+        /// <summary>A particle effect as a prefab holds one: the system and its renderer.</summary>
+        static GameObject Particles(string name)
+        {
+            GameObject go = B.Prefab(name);
+            go.AddComponent<ParticleSystem>();
+            go.AddComponent<Renderer>();
+            return go;
+        }
+
+        /// <summary>
+        /// A character on the field: its controller, its skeleton with hand bones and hand particles, its
+        /// health bar and visuals; the hero also carries its special move's look and its glow.
+        /// </summary>
+        static AbstractCharacterController Character(string name, int index, Vector3 position, bool hero)
+        {
+            GameObject go = B.Obj(name, null, false);
+            go.transform.position = position;
+            var controller = go.AddComponent<AbstractCharacterController>();
+            controller.unitIndex = index;
+            go.AddComponent<Character>();
+            GameObject skeleton = B.Obj("Skeleton", go.transform, false);
+            var animator = skeleton.AddComponent<Spine.Unity.SkeletonAnimator>();
+            animator.skeletonDataAsset = ScriptableObject.CreateInstance<Spine.Unity.SkeletonDataAsset>();
+            animator.skeletonDataAsset.boneNames = new[] { "root", "NearArmHand", "FarArmHand" };
+            skeleton.AddComponent<MeshRenderer>().sortingOrder = 5;
+            if (hero)
+            {
+                var pfx = skeleton.AddComponent<CharacterPFX>();
+                pfx.pfx = Particles("HandGlow");
+                pfx.secondaryPFX = Particles("HandGlowSecondary");
+            }
+            skeleton.SetActive(true);
+            var visual = go.AddComponent<AbstractVisualController>();
+            visual.skeletonRenderer = animator;
+            visual.healthBar = B.Obj("HealthBar", go.transform);
+            visual.healthBar.transform.localPosition = new Vector3(0f, 2f, 0f);
+            visual.sortOrder = 5;
+            controller.abstractVisualController = visual;
+            if (hero)
+            {
+                GameObject glow = B.Obj("Glow", null, false);
+                glow.AddComponent<SpriteRenderer>();
+                glow.AddComponent<SpecialMoveGlow>();
+                glow.SetActive(true);
+            }
+            go.SetActive(true);
+            return controller;
+        }
+
+        /// <summary>The special move handler with its template, and the hero's special move look.</summary>
+        static void SpecialMoves(AbstractCharacterController hero)
+        {
+            GameObject template = B.Obj("SpecialMove");
+            template.AddComponent<SpecialMoveObject>();
+            B.Obj("Holder", template.transform);
+            var handler = B.Add<SpecialMoveHandler>("SpecialMoveHandler", null);
+            handler.refObject = template.GetComponent<SpecialMoveObject>();
+
+            var look = hero.gameObject.AddComponent<CharacterSkillVFX>();
+            GameObject data = B.Prefab("SpecialMoveData_skill_burn");
+            look.specialMoveData = data.AddComponent<SpecialMoveData>();
+            look.specialMoveData.skillID = "skill_burn";
+            look.specialMoveData.AttachBuildUpParticle = Particles("BuildUp");
+            look.specialMoveData.AttachParticle = Particles("Flames");
+            look.specialMoveData.PlaySpecialMoveAnimation = Particles("Explosion");
+            look.specialMoveData.buildUpParticleTarget_bone = "NearArmHand";
+            look.specialMoveData.attachParticleTarget_bone = "FarArmHand";
+            look.specialMoveData.playAnimationTarget_bone = "baddie";
+            look.specialMoveData.buildUpParticleTarget_aboveFlag = true;
+            look.specialMoveData.triggerSFX = B.Prefab("TriggerSFX").AddComponent<AudioSource>();
+            look.specialMoveData.impactSFX = B.Prefab("ImpactSFX").AddComponent<AudioSource>();
+        }
+
+        /// <summary>The particle effects manager and its pool of paralysis effects.</summary>
+        static void Paralysis()
+        {
+            var manager = B.Add<PFXManager>("PFXManager", null);
+            for (int i = 0; i < 3; i++)
+            {
+                GameObject go = B.Obj("Paralysis" + i, manager.transform, false);
+                B.Obj("Sparks", go.transform).AddComponent<ParticleSystem>().gameObject.AddComponent<Renderer>();
+                var paralysis = go.AddComponent<ParalysisObject>();
+                paralysis.poolID = i;
+                paralysis.pfxManager = manager;
+            }
         }
 
         /// <summary>The combat text manager with its template and its one-off texts.</summary>

@@ -21,6 +21,8 @@ namespace AssetBundles
                 return sum / _loading.Count;
             }
         }
+        internal static void Reset() { _loading.Clear(); }
+
         /// <summary>Records how far the named bundle has loaded; the host's loader reports here.</summary>
         public static void SetProgress(string bundleName, float value)
         {

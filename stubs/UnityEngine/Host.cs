@@ -121,6 +121,7 @@ namespace UnityEngine
             Scene.Reset();
             Scene.builders.Clear();
             PlayerPrefs.Forget();
+            AssetBundles.AssetBundleManager.Reset();
         }
     }
 }

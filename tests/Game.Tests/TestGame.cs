@@ -60,6 +60,7 @@ namespace Game.Tests
             }
             typeof(CopyManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             ((IList)typeof(model.protobufs.Reward).GetField("_pendingRewardPopupList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+            LoaderAssetStore.CleanAssetStore();
             ScreenFader.isLoading = false;
             ScreenFader.targetLevelName = LoaderScene.loader_screen;
             Time.timeScale = 1f;
