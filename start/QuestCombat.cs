@@ -11,10 +11,44 @@ namespace Start
         {
             CombatTexts();
             AbstractCharacterController hero = Character("Hero", 0, new Vector3(-3f, 0f, 0f), true);
-            AbstractCharacterController opponent = Character("Opponent", 0, new Vector3(3f, 0f, 0f), false);
+            AbstractCharacterController opponent = Character("Opponent", 1, new Vector3(3f, 0f, 0f), false);
             hero.actualAttackedOpponent = opponent;
             SpecialMoves(hero);
             Paralysis();
+            Tutorial(hero, opponent);
+        }
+
+        /// <summary>
+        /// The tutorial hints over the dial and the potion panel. The hero has taken damage and carries a
+        /// cure potion for the team.
+        /// </summary>
+        static void Tutorial(AbstractCharacterController hero, AbstractCharacterController opponent)
+        {
+            var dial = B.Add<Combat.Visuals.Revolver.RevolverHandler>("Revolver", null);
+            foreach (AbstractCharacterController owner in new[] { hero, opponent })
+            {
+                var segment = B.Add<Combat.Visuals.Revolver.DialSegment>("Segment" + dial.segmentStorage.Count, dial.transform);
+                segment.Owner = owner;
+                segment.attackPointer = B.Obj("AttackPointer", segment.transform);
+                segment.specialPointer = B.Obj("SpecialPointer", segment.transform);
+                dial.segmentStorage.Add(segment);
+            }
+
+            var panel = B.Add<Combat.Visuals.Potions.PotionPanelHandler>("PotionPanel", null);
+            var button = B.Add<Combat.Visuals.Potions.PotionToggleItem>("Potion0", panel.transform);
+            button.toggle = button.gameObject.AddComponent<UnityEngine.UI.Toggle>();
+            button.usePointer = B.Obj("UsePointer", button.transform, false);
+            var cure = new Combat.Visuals.Potions.CombatPotion { combatItem = new model.protobufs.CombatItem { ItemID = "cure_light" } };
+            cure.targets.Add(new pelnevan.Combat.Data.CombatHero { currentHealth = 40, maxHealth = 100 });
+            button.item = cure;
+            panel.itemButtons.Add(button);
+
+            GameObject go = B.Obj("TutorialAnims", null, false);
+            var tutorial = go.AddComponent<Combat.Visuals.TutorialAnimations.TutorialAnimsHandler>();
+            tutorial.potionsHandler = panel;
+            tutorial.revolverHandler = dial;
+            tutorial.revolverHelpAnim = B.Obj("RevolverHelp", go.transform);
+            go.SetActive(true);
         }
 
         /// <summary>A particle effect as a prefab holds one: the system and its renderer.</summary>
