@@ -26,12 +26,16 @@ public class AbstractCombatHandler : MonoBehaviour
 		isSetUp = true;
 	}
 
+	public bool hasQuit { get; private set; }
+	public bool resigned { get; private set; }
+
 	/// <summary>
-	/// Leaves the combat for the main menu; a resign counts the combat as lost.
+	/// Ends the combat, as lost when resigned; the caller goes on to the next scene.
 	/// </summary>
 	public virtual void Quit(bool resign)
 	{
+		hasQuit = true;
+		resigned = resign;
 		Time.timeScale = 1f;
-		ScreenFader.LoadLevel(LoaderScene.main_menu);
 	}
 }

@@ -30,17 +30,20 @@ public class MenuManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Opens on the section the game asked for last, Home unless set, and says so over it when the
-	/// player holds more heroes or runes than the boxes take.
+	/// Opens on the section the game asked for last, Home unless set, when the scene holds it, and
+	/// says so over it when the player holds more heroes or runes than the boxes take.
 	/// </summary>
 	void Start()
 	{
-		ShowMenuSection(GameModelManager.instance.currentMenuSection);
-		if (PlayerManager.instance.playerVO.unitVOList.Count > PlayerManager.instance.MaxUnits)
+		if (FindSection(GameModelManager.instance.currentMenuSection) != null)
+		{
+			ShowMenuSection(GameModelManager.instance.currentMenuSection);
+		}
+		if (FindPopup(PopupMenu.MaxHeroesExceeded) != null && PlayerManager.instance.playerVO.unitVOList.Count > PlayerManager.instance.MaxUnits)
 		{
 			ShowPopup(PopupMenu.MaxHeroesExceeded);
 		}
-		if (PlayerManager.instance.playerVO.runeVOList.Count > PlayerManager.instance.MaxRunes)
+		if (FindPopup(PopupMenu.MaxRunesExceeded) != null && PlayerManager.instance.playerVO.runeVOList.Count > PlayerManager.instance.MaxRunes)
 		{
 			ShowPopup(PopupMenu.MaxRunesExceeded);
 		}

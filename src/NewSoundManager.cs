@@ -3,8 +3,8 @@ using DG.Tweening;
 using UnityEngine;
 
 /// <summary>
-/// Plays the sound effects, now or after a delay, at the saved volume. Nothing is heard: the
-/// effects played are recorded.
+/// Plays the sound effects, now or after a delay, at the saved volume (in decibels, -80 silent to 0
+/// full). Nothing is heard: the effects played are recorded.
 /// </summary>
 public class NewSoundManager : Singleton<NewSoundManager>
 {
@@ -20,8 +20,8 @@ public class NewSoundManager : Singleton<NewSoundManager>
 		{
 			_volumeSettings = new VolumeSettings
 			{
-				musicVolume = PlayerPrefs.GetInt(MusicKey, 100) / 100f,
-				sfxVolume = PlayerPrefs.GetInt(SfxKey, 100) / 100f
+				musicVolume = PlayerPrefs.GetInt(MusicKey, 0),
+				sfxVolume = PlayerPrefs.GetInt(SfxKey, 0)
 			};
 		}
 		return _volumeSettings;
@@ -29,7 +29,7 @@ public class NewSoundManager : Singleton<NewSoundManager>
 
 	public void playSFX(sfxTypes sfx)
 	{
-		if (getVolumeSettings().sfxVolume > 0f)
+		if (getVolumeSettings().sfxVolume > -80f)
 		{
 			played.Add(sfx);
 		}
@@ -68,7 +68,7 @@ public class NewSoundManager : Singleton<NewSoundManager>
 
 	public void saveVolumeSettings()
 	{
-		PlayerPrefs.SetInt(MusicKey, Mathf.RoundToInt(getVolumeSettings().musicVolume * 100f));
-		PlayerPrefs.SetInt(SfxKey, Mathf.RoundToInt(getVolumeSettings().sfxVolume * 100f));
+		PlayerPrefs.SetInt(MusicKey, Mathf.RoundToInt(getVolumeSettings().musicVolume));
+		PlayerPrefs.SetInt(SfxKey, Mathf.RoundToInt(getVolumeSettings().sfxVolume));
 	}
 }

@@ -1,8 +1,8 @@
 /// <summary>
-/// Music and sound effect volumes, 0 to 1.
+/// Music and sound effect volumes, in decibels from -80 (silent) to 0 (full).
 /// </summary>
 public class VolumeSettings
 {
-	public float musicVolume = 1f;
-	public float sfxVolume = 1f;
+	public float musicVolume;
+	public float sfxVolume;
 }

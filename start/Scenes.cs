@@ -47,6 +47,7 @@ namespace Start
         {
             T handler = Build.Obj("CombatHandler").AddComponent<T>();
             Loader(LoaderFlags.AssetLoad);
+            CombatMenu.Build();
             return handler;
         }
 
