@@ -33,8 +33,11 @@ public class PotionItemSelecter : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The held potion of this item; null for no item.
+	/// </summary>
 	public QuestCombatItem FindCombatItem(CombatItem combatItem)
 	{
-		return items.Find(item => item.combatItem.ItemID == combatItem.ItemID);
+		return combatItem == null ? null : items.Find(item => item.combatItem.ItemID == combatItem.ItemID);
 	}
 }

@@ -20,6 +20,7 @@ namespace Start
             GoalsScreen.Build(menu, canvas);
             InboxScreen.Build(menu, canvas);
             NewsScreenView.Build(menu, canvas);
+            TeamSelectScreen.Build(menu, canvas);
             RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
             Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
@@ -72,7 +73,7 @@ namespace Start
         {
             Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
             Localised("Title", home, "ref_Home");
-            foreach (MenuSection section in new[] { MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.News, MenuSection.Settings })
+            foreach (MenuSection section in new[] { MenuSection.QuestTeamSelecter, MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.News, MenuSection.Settings })
                 B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
             var arena = B.Obj("Arena", home).AddComponent<ButtonLocked>();
             MainMenu.Localised("Text", arena.transform, "ref_Arena");
