@@ -34,6 +34,11 @@ public abstract class AbstractChestPane : MonoBehaviour
 	private int _ale;
 	private int _gems;
 
+	void OnEnable()
+	{
+		reset();
+	}
+
 	public abstract bool showingChest { get; }
 	public abstract void showChest();
 	public abstract void resumeAfterViewUnit();
@@ -61,9 +66,17 @@ public abstract class AbstractChestPane : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Empties the pane for a new show: the containers hidden until their turn, faded in again.
+	/// </summary>
 	protected virtual void reset()
 	{
 		skipAll = false;
+		_fadeInSequence = DOTween.Sequence();
+		foreach (CanvasGroup container in new[] { currencyContainer, itemContainer, heroContainer })
+		{
+			container.alpha = 0f;
+		}
 		foreach (GameObject slot in _itemActive) Destroy(slot);
 		foreach (GameObject slot in _heroActive) Destroy(slot);
 		_itemActive.Clear();

@@ -328,6 +328,38 @@ public class PlayerManager : Singleton<PlayerManager>
 		questCurrentVO.questCurrentWaveVOArray = waves.ToArray();
 	}
 
+	/// <summary>
+	/// The quest is won: it counts as completed and its chest's coins, ale, XP and item drops go to
+	/// the player. Returns the items dropped.
+	/// </summary>
+	public List<Item> QuestComplete(Quest quest)
+	{
+		if (!player.CompletedQuestIDs.Contains(quest.QuestID))
+		{
+			player.CompletedQuestIDs.Add(quest.QuestID);
+		}
+		List<Item> drops = new List<Item>();
+		Chest chest = quest.Chest ?? new Chest();
+		Random random = new Random((int)player.NextRandSeed);
+		foreach (LootDrop drop in chest.ItemDrops)
+		{
+			if (drops.Count < Math.Max(chest.MaxItemDrop, chest.MinItemDrop) && random.NextDouble() < drop.DropOdds)
+			{
+				drops.Add(new Item(drop.ItemID, Math.Max(1, drop.Min + random.Next(Math.Max(0, drop.Max - drop.Min) + 1))));
+			}
+		}
+		player.NextRandSeed = (uint)random.Next();
+		Coins += chest.BaseCoins;
+		SocialPoints += chest.BaseAle;
+		foreach (Item item in drops)
+		{
+			AddItem(item.ItemID, item.Quantity);
+		}
+		AddXP(chest.Xp);
+		CountGoal(s => { s.DailyQuestsCompleted++; s.TotalQuestsCompleted++; });
+		return drops;
+	}
+
 	#endregion
 
 	#region Login accumulators

@@ -28,6 +28,7 @@ namespace Start
             pause.repeatButton.button = pause.repeatButton.gameObject.AddComponent<Button>();
             pause.repeatButton.energyText = B.Label("Energy", pause.repeatButton.transform);
             Host.Wire(pause.repeatButton.button.onClick, pause, "OnTapRepeat");
+            if (AbstractCombatHandler.instance is CombatHandler quest) quest.questCompletePopup = QuestComplete.Build(menu, canvas);
             menu.gameObject.SetActive(true);
         }
     }

@@ -57,6 +57,12 @@ namespace UnityEngine
             ev.arguments.Add(argument);
         }
 
+        /// <summary>Gives the trigger's clip an event that calls the method on the animator's object at the time.</summary>
+        public static void AddAnimationEvent(Animator animator, string trigger, float time, string function)
+        {
+            animator.clipEvents[trigger] = new System.Collections.Generic.KeyValuePair<float, string>(time, function);
+        }
+
         /// <summary>Types the text into the object's input field and ends the edit; false when it has none.</summary>
         public static bool Type(GameObject target, string text)
         {

@@ -66,10 +66,27 @@ namespace UnityEngine
         internal override string Describe() { return isPlaying ? "playing" : null; }
     }
 
-    public class Animator : Behaviour
+    /// <summary>
+    /// Keeps the triggers set; a trigger's clip may carry an event, which calls the named method on the
+    /// animator's object when the clip reaches it, as the animation's event would.
+    /// </summary>
+    public class Animator : MonoBehaviour
     {
         public readonly List<string> triggers = new List<string>();
-        public void SetTrigger(string name) { triggers.Add(name); }
+        internal readonly Dictionary<string, KeyValuePair<float, string>> clipEvents = new Dictionary<string, KeyValuePair<float, string>>();
+
+        public void SetTrigger(string name)
+        {
+            triggers.Add(name);
+            if (clipEvents.TryGetValue(name, out var clipEvent) && isActiveAndEnabled)
+                StartCoroutine(RaiseEvent(clipEvent.Key, clipEvent.Value));
+        }
+
+        System.Collections.IEnumerator RaiseEvent(float time, string function)
+        {
+            yield return new WaitForSeconds(time);
+            gameObject.SendMessage(function);
+        }
         internal override string Describe() { return triggers.Count > 0 ? "trigger " + triggers[triggers.Count - 1] : null; }
     }
 

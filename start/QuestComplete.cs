@@ -1,0 +1,85 @@
+using Store;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using B = Start.Build;
+
+namespace Start
+{
+    /// <summary>The quest complete popup of the quest combat scene: the dragon egg and the loot chest.</summary>
+    public static class QuestComplete
+    {
+        public static QuestCompletePopup Build(MenuManager menu, Transform canvas)
+        {
+            GameObject go = B.View(menu, "QuestComplete", canvas, MenuSection.None, PopupMenu.QuestComplete);
+            var popup = go.AddComponent<QuestCompletePopup>();
+            popup.coinsTotal = B.Label("Coins", go.transform);
+            popup.aleTotal = B.Label("Ale", go.transform);
+            popup.gemsTotal = B.Label("Gems", go.transform);
+            popup.dragonEgg = Egg(go.transform);
+            popup.lootChestPane = Chests(go.transform);
+            return popup;
+        }
+
+        /// <summary>The dragon egg: tapped until it hatches, its animation's events told to the handler.</summary>
+        static DragonAnimationHandler Egg(Transform parent)
+        {
+            GameObject go = B.Obj("DragonEgg", parent, false);
+            go.AddComponent<BoxCollider2D>();
+            go.AddComponent<Button>();
+            var egg = go.AddComponent<DragonAnimationHandler>();
+            egg.eolObject = B.Obj("Egg", go.transform).transform;
+            egg.animator = egg.eolObject.gameObject.AddComponent<Animator>();
+            egg.eolObject.gameObject.AddComponent<EndOfLevelAnimationHandlerReceiver>().parentObject = egg;
+            Host.AddAnimationEvent(egg.animator, "hatch", 1.5f, "OnHatchComplete");
+            egg.handPointer = B.Obj("Hand", go.transform).transform;
+            egg.handPointer.gameObject.AddComponent<SpriteRenderer>().sprite = Sprite.Placeholder("hand");
+            egg.touchBurst = B.Obj("TouchBurst", go.transform).AddComponent<SpriteRenderer>();
+            egg.crackingSFX = B.Obj("Cracking", go.transform).AddComponent<AudioSource>();
+            egg.jewelsSFX = B.Obj("Jewels", go.transform).AddComponent<AudioSource>();
+            egg.dragonLootVFX = B.Obj("LootVFX", go.transform);
+            egg.dragonLootVFX.AddComponent<ParticleSystem>();
+            return egg;
+        }
+
+        /// <summary>The loot pane: the chests of each difficulty, the counters, the item and hero slots.</summary>
+        static LootChestPane Chests(Transform parent)
+        {
+            GameObject go = B.Obj("LootChestPane", parent, false);
+            var pane = go.AddComponent<LootChestPane>();
+            pane.chestContainer = B.Obj("Chests", go.transform, false);
+            pane.lootChestPaneChests = pane.chestContainer.AddComponent<LootChestPaneChests>();
+            pane.lootChestPaneChests.woodPrefab = Chest("WoodChest");
+            pane.lootChestPaneChests.silverPrefab = Chest("SilverChest");
+            pane.lootChestPaneChests.goldPrefab = Chest("GoldChest");
+            pane.currencyContainer = B.Obj("Currency", go.transform).AddComponent<CanvasGroup>();
+            pane.itemContainer = B.Obj("Items", go.transform).AddComponent<CanvasGroup>();
+            pane.heroContainer = B.Obj("Heroes", go.transform).AddComponent<CanvasGroup>();
+
+            GameObject item = B.Prefab("DropItem");
+            item.AddComponent<ItemThumbnail>();
+            item.AddComponent<RuneItemDrop>();
+            var icon = item.AddComponent<DropItemIcon>();
+            icon.image = B.Image("Picture", item.transform);
+            icon.quantity = B.Label("Quantity", item.transform);
+            icon.badge = B.Obj("New", item.transform, false);
+            pane.itemPrefab = item;
+            GameObject hero = B.Prefab("DropHero");
+            hero.AddComponent<HeroThumbnail>();
+            var heroIcon = hero.AddComponent<DropItemIcon>();
+            heroIcon.image = B.Image("Picture", hero.transform);
+            heroIcon.quantity = B.Label("Quantity", hero.transform);
+            heroIcon.badge = B.Obj("New", hero.transform, false);
+            pane.heroPrefab = hero;
+            return pane;
+        }
+
+        static GameObject Chest(string name)
+        {
+            GameObject chest = B.Prefab(name);
+            chest.AddComponent<QuestCompleteChest>();
+            chest.AddComponent<Spine.Unity.SkeletonAnimator>();
+            return chest;
+        }
+    }
+}

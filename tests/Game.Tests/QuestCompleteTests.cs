@@ -1,0 +1,39 @@
+using model.protobufs;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class QuestCompleteTests
+    {
+        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
+
+        [Fact]
+        public void WinningHatchesTheQuestsEggThenRevealsTheLootChest()
+        {
+            TestGame.BootToMainMenu();
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter SelectQuest forest_3",
+                "click Canvas/QuestTeamSelecter/Start", "wait 2", "send CombatHandler QuestComplete");
+            Assert.True(PlayerManager.instance.HasCompletedQuest("forest_3"));
+            Assert.Equal(5100, PlayerManager.instance.Coins);
+            Assert.True(Host.Find("Canvas/QuestComplete/DragonEgg").activeSelf);
+
+            for (int i = 0; i < 3; i++) TestGame.Run("click Canvas/QuestComplete/DragonEgg");
+            Assert.DoesNotContain("hatch", TestGame.Find<Animator>("Canvas/QuestComplete/DragonEgg/Egg").triggers);
+            TestGame.Run("click Canvas/QuestComplete/DragonEgg", "wait 2");
+            Assert.True(PlayerManager.instance.HasCompletedTutorialPart2Sections(Player.Types.TutorialPart2Section.TapEgg));
+            Assert.True(Host.Find("Canvas/QuestComplete/DragonEgg/LootVFX").activeSelf);
+
+            TestGame.Run("wait 5");
+            Assert.False(Host.Find("Canvas/QuestComplete/DragonEgg").activeSelf);
+            Assert.NotNull(Host.Find("Canvas/QuestComplete/LootChestPane/Chests/WoodChest(Clone)"));
+            TestGame.Run("wait 4");
+            Assert.Equal("5,100", Text("Canvas/QuestComplete/Coins"));
+            Assert.Equal("305", Text("Canvas/QuestComplete/Ale"));
+            Assert.Equal("item_herb", TestGame.Find<UnityEngine.UI.Image>("Canvas/QuestComplete/LootChestPane/Items/DropItem(Clone)/Picture").sprite.name);
+            Assert.True(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
+        }
+    }
+}
