@@ -1,14 +1,17 @@
+using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// Runs a combat scene: set up once its assets are loaded, paused and resumed, quit.
+/// Runs a combat scene: set up once its assets are loaded, when it checks the frame rate for a while
+/// to know whether the heavier effects can run; paused and resumed; quit.
 /// </summary>
 public class AbstractCombatHandler : MonoBehaviour
 {
 	public static AbstractCombatHandler instance { get; private set; }
 
 	public PauseMode pauseMode = new PauseMode();
-	public bool GoodPerformanceFlag = true;
+	public PerformanceChecker performanceChecker;
+	public float performanceCheckTime = 2f;
 	public bool isSetUp { get; private set; }
 
 	public virtual bool IsPvP
@@ -21,9 +24,25 @@ public class AbstractCombatHandler : MonoBehaviour
 		instance = this;
 	}
 
+	public bool GoodPerformanceFlag
+	{
+		get { return GameController.getInstance.performanceHighFlag; }
+	}
+
 	public virtual void setUp()
 	{
 		isSetUp = true;
+		if (performanceChecker != null)
+		{
+			StartCoroutine(CheckPerformance());
+		}
+	}
+
+	private IEnumerator CheckPerformance()
+	{
+		performanceChecker.startRecording();
+		yield return new WaitForSeconds(performanceCheckTime);
+		performanceChecker.stopRecording();
 	}
 
 	public bool hasQuit { get; private set; }

@@ -16,6 +16,24 @@ namespace Start
             SpecialMoves(hero);
             Paralysis();
             Tutorial(hero, opponent);
+            Environment();
+            AbstractCombatHandler.instance.performanceChecker = B.Add<PerformanceChecker>("PerformanceChecker", null);
+        }
+
+        /// <summary>The scrolling sky and the region's dust.</summary>
+        static void Environment()
+        {
+            GameObject sky = B.Obj("Sky", null, false);
+            sky.AddComponent<UnityEngine.UI.RawImage>();
+            sky.AddComponent<ScrollRawImage>();
+            sky.SetActive(true);
+            GameObject dust = B.Obj("Dust", null, false);
+            dust.AddComponent<ParticleSystem>();
+            dust.AddComponent<AudioSource>();
+            var particles = dust.AddComponent<DustParticles>();
+            particles.region0 = new Gradient();
+            particles.region1 = new Gradient();
+            dust.SetActive(true);
         }
 
         /// <summary>

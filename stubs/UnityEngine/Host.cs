@@ -10,7 +10,7 @@ namespace UnityEngine
 {
     public static class Host
     {
-        public const float FrameTime = 1f / 30f;
+        public const float FrameTime = 1f / 60f;
 
         public static string ActiveScene { get { return Scene.activeScene; } }
 
@@ -18,6 +18,9 @@ namespace UnityEngine
         public static void LoadScene(string name) { Scene.RequestLoad(name); }
 
         public static void Frame() { Scene.Frame(FrameTime); }
+
+        /// <summary>One frame that took the given time, as on a slower device.</summary>
+        public static void Frame(float seconds) { Scene.Frame(seconds); }
         public static void Run(float seconds)
         {
             for (float t = 0f; t < seconds - 1e-4f; t += FrameTime) Frame();
