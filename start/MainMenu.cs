@@ -21,6 +21,7 @@ namespace Start
             InboxScreen.Build(menu, canvas);
             NewsScreenView.Build(menu, canvas);
             TeamSelectScreen.Build(menu, canvas);
+            ArenaScreen.Build(menu, canvas);
             RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
             Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");

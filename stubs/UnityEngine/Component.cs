@@ -112,12 +112,20 @@ namespace UnityEngine
             MethodInfo m = Find(GetType(), name);
             if (m == null) return false;
             ParameterInfo[] ps = m.GetParameters();
-            object[] args = ps.Length == 0 ? null : new[] { arg == null || ps[0].ParameterType.IsInstanceOfType(arg) ? arg : Convert.ChangeType(arg, ps[0].ParameterType) };
+            object[] args = ps.Length == 0 ? null : new[] { Convert(arg, ps[0].ParameterType) };
             object result;
             try { result = m.Invoke(this, args); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return true; }
             if (result is IEnumerator routine) StartCoroutine(routine);
             return true;
+        }
+
+        /// <summary>An argument as the method takes it: a text read as a number or an enum's name where needed.</summary>
+        static object Convert(object arg, Type type)
+        {
+            if (arg == null || type.IsInstanceOfType(arg)) return arg;
+            if (type.IsEnum && arg is string name) return Enum.Parse(type, name);
+            return System.Convert.ChangeType(arg, type, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         internal override void OnAwake() { Call("Awake"); }
