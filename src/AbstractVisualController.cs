@@ -9,13 +9,12 @@ public class AbstractVisualController : MonoBehaviour
 	public SkeletonRenderer skeletonRenderer;
 	public GameObject healthBar;
 	public int sortOrder;
-	public bool specialMoveRunning { get; private set; }
 
 	/// <summary>
-	/// Called by the special move when its effects are over.
+	/// Called by the special move when its effects are over: the character goes back to idle.
 	/// </summary>
 	public void specialMoveComplete()
 	{
-		specialMoveRunning = false;
+		skeletonRenderer.AnimationState.SetAnimation(0, "idle", true);
 	}
 }
