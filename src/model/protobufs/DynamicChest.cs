@@ -145,7 +145,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the DynamicChest message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public sealed class Result : pb::IMessage<Result>
       {
         private static readonly pb::MessageParser<Result> _parser = new pb::MessageParser<Result>(() => new Result());

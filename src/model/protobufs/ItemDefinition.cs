@@ -261,7 +261,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the ItemDefinition message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum ItemCategory {
         [pbr::OriginalName("Ingredient")] Ingredient = 0,
         [pbr::OriginalName("Rune")] Rune = 1,

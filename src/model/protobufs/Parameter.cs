@@ -363,7 +363,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the Parameter message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum Inequality {
         [pbr::OriginalName("EQ")] Eq = 0,
         [pbr::OriginalName("GT")] Gt = 1,

@@ -153,7 +153,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the PvPDraftPreference message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum PreferenceType {
         [pbr::OriginalName("NULL")] Null = 0,
         [pbr::OriginalName("LEADER")] Leader = 11,

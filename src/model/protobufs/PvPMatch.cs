@@ -557,7 +557,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the PvPMatch message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum PvPMatchOutcome {
         [pbr::OriginalName("NotFinished")] NotFinished = 0,
         [pbr::OriginalName("PlayerAWins")] PlayerAwins = 1,

@@ -351,7 +351,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the PvPServerResponse message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum PvPState {
         [pbr::OriginalName("pvpStateNull")] Null = 0,
         [pbr::OriginalName("createdToken")] CreatedToken = 1,

@@ -125,7 +125,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the RpcGiftClaimPeriodic message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum GiftType {
         [pbr::OriginalName("Coins")] Coins = 0,
         [pbr::OriginalName("Gems")] Gems = 1,

@@ -181,7 +181,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the RpcResultSocialConnect message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum SocialConnectCode {
         [pbr::OriginalName("Nothing")] Nothing = 0,
         [pbr::OriginalName("AlreadyConnected")] AlreadyConnected = 1,

@@ -639,7 +639,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the Subskill message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum TriggerType {
         [pbr::OriginalName("NullTrigger")] NullTrigger = 0,
         [pbr::OriginalName("Immediate")] Immediate = 1,

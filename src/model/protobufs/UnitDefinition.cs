@@ -1413,7 +1413,7 @@ namespace model.protobufs {
     #region Nested types
     /// <summary>Container for nested types declared in the UnitDefinition message type.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static partial class Types {
+    public static class Types {
       public enum FilterParam {
         [pbr::OriginalName("NullFilter")] NullFilter = 0,
         [pbr::OriginalName("IsOwned")] IsOwned = 50,
