@@ -57,10 +57,7 @@ public class PlayerManager : Singleton<PlayerManager>
 		{
 			newlyUnlockedPotionSlots[i] = PotionSlotSeen.UnlockedAndSeen;
 		}
-		if (OnPlayerChanged != null)
-		{
-			OnPlayerChanged();
-		}
+		Raise(OnPlayerChanged);
 	}
 
 	public int Coins
@@ -176,14 +173,23 @@ public class PlayerManager : Singleton<PlayerManager>
 	public void AddRune(string runeID)
 	{
 		RuneDefinitionVO runeDefinitionVO = GameModelManager.instance.runeDefinitionVODict[runeID];
-		int uid = 1;
-		foreach (int key in player.Runes.Keys)
-		{
-			uid = Math.Max(uid, key + 1);
-		}
+		int uid = NextUid(player.Runes.Keys);
 		Rune rune = new Rune { Uid = uid, RID = runeDefinitionVO.runeDefinition.RID, Level = 1 };
 		player.Runes[uid] = rune;
 		playerVO.runeVOList.Add(rune);
+	}
+
+	/// <summary>
+	/// One more than the highest UID in use, and 1 when none is.
+	/// </summary>
+	private static int NextUid(IEnumerable<int> uids)
+	{
+		int uid = 1;
+		foreach (int key in uids)
+		{
+			uid = Math.Max(uid, key + 1);
+		}
+		return uid;
 	}
 
 	public void AddShopItem(ShopItem shopItem)
@@ -375,7 +381,7 @@ public class PlayerManager : Singleton<PlayerManager>
 
 	public bool IsSubscribedToLoginAcc(string loginAccID)
 	{
-		return _loginAccTrackers.Exists(t => t.loginAcc.loginAccID == loginAccID);
+		return _loginAccTrackers.Exists(t => t.id == loginAccID);
 	}
 
 	public bool CanClaimLoginAcc(string loginAccID)
@@ -479,11 +485,7 @@ public class PlayerManager : Singleton<PlayerManager>
 	public Unit AddUnit(string unitID)
 	{
 		UnitDefinition unitDefinition = GameModelManager.instance.unitDefinitionDict[unitID];
-		int uid = 1;
-		foreach (int key in player.Units.Keys)
-		{
-			uid = Math.Max(uid, key + 1);
-		}
+		int uid = NextUid(player.Units.Keys);
 		Unit unit = new Unit { Uid = uid, HeroID = unitDefinition.HeroID, Level = 1 };
 		player.Units[uid] = unit;
 		playerVO.unitVOList.Add(unit);
@@ -633,7 +635,7 @@ public class PlayerManager : Singleton<PlayerManager>
 		RpcResultUnitFuse result = FusionCalculation(baseUnit, ingredients, successType);
 		player.NextRandSeed = (uint)random.Next();
 		result.NextRandSeed = player.NextRandSeed;
-		foreach (Unit ingredient in new List<Unit>(ingredients))
+		foreach (Unit ingredient in ingredients)
 		{
 			RemoveUnit(ingredient);
 		}
@@ -656,14 +658,20 @@ public class PlayerManager : Singleton<PlayerManager>
 	private static double StarsMultiplier(int stars)
 	{
 		List<double> multipliers = GameModelManager.instance.gameModel.starsMaterialMultiplier;
-		return multipliers.Count == 0 ? 1d : multipliers[Math.Min(Math.Max(stars - 1, 0), multipliers.Count - 1)];
+		return multipliers.Count == 0 ? 1d : Nth(multipliers, stars);
 	}
 
 	private static double GrindFactor(int stars, int level)
 	{
-		List<double>[] grindFactors = GameModelManager.instance.gameModel.grindFactors;
-		List<double> factors = grindFactors[Math.Min(Math.Max(stars - 1, 0), grindFactors.Length - 1)];
-		return factors[Math.Min(Math.Max(level - 1, 0), factors.Count - 1)];
+		return Nth(Nth(GameModelManager.instance.gameModel.grindFactors, stars), level);
+	}
+
+	/// <summary>
+	/// The entry for a count from 1 (stars, levels), the last one standing in for any beyond.
+	/// </summary>
+	private static T Nth<T>(IList<T> list, int n)
+	{
+		return list[Math.Min(Math.Max(n - 1, 0), list.Count - 1)];
 	}
 
 	#endregion

@@ -16,7 +16,7 @@ namespace Start
             var rank = badge.AddComponent<PvPChestRank>();
             var sprites = new Sprite[4];
             for (int i = 0; i < sprites.Length; i++) sprites[i] = Sprite.Placeholder("rank_" + i);
-            typeof(PvPChestRank).GetField("rankBadgeSprites", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(rank, sprites);
+            B.Serialized(rank, "rankBadgeSprites", sprites);
             badge.SetActive(true);
 
             for (int i = 0; i < 3; i++)
@@ -24,7 +24,7 @@ namespace Start
                 GameObject slot = B.Obj("Slot" + i, go.transform, false);
                 var item = slot.AddComponent<PvPHeroSelectItem>();
                 GameObject border = B.Obj("VictoryChestBorder", slot.transform);
-                typeof(PvPHeroSelectItem).GetField("pvpVictoryChestSlotBorder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(item, border);
+                B.Serialized(item, "pvpVictoryChestSlotBorder", border);
                 item.slotID = i;
                 slot.SetActive(true);
             }

@@ -69,6 +69,19 @@ namespace Start
             return go;
         }
 
+        /// <summary>Sets a private serialized field, as the editor does.</summary>
+        public static void Serialized(object target, string field, object value)
+        {
+            target.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(target, value);
+        }
+
+        /// <summary>Gives every public sprite field of the component a placeholder named after the field.</summary>
+        public static void Placeholders(Component target, System.Type declaring, string prefix)
+        {
+            foreach (var field in declaring.GetFields())
+                if (field.FieldType == typeof(Sprite)) field.SetValue(target, Sprite.Placeholder(prefix + field.Name));
+        }
+
         public static Image Image(string name, Transform parent)
         {
             return Obj(name, parent).AddComponent<Image>();

@@ -47,8 +47,7 @@ namespace Start
             goal.claimRewardButton = B.Button("Claim", row.transform, "ref_Claim", null);
             Host.Wire(goal.claimRewardButton.onClick, goal, "ClaimReward");
             goal.rewardUI = RewardUI(row.transform);
-            foreach (var field in typeof(GoalUIComponent).GetFields())
-                if (field.FieldType == typeof(Sprite)) field.SetValue(goal, Sprite.Placeholder("goal_" + field.Name));
+            B.Placeholders(goal, typeof(GoalUIComponent), "goal_");
 
             GameObject go = B.Obj(name, parent, false);
             var list = go.AddComponent<TList>();
@@ -78,8 +77,7 @@ namespace Start
             banner.iconFrame = B.Image("Frame", prefab.transform);
             banner.goalIcon = B.Add<GoalIcon>("GoalIcon", prefab.transform);
             banner.goalIcon.gameObject.AddComponent<Image>();
-            foreach (var field in typeof(GoalIcon).GetFields())
-                if (field.FieldType == typeof(Sprite)) field.SetValue(banner.goalIcon, Sprite.Placeholder("goal_" + field.Name));
+            B.Placeholders(banner.goalIcon, typeof(GoalIcon), "goal_");
             banner.titleBanner = B.Obj("Banner", prefab.transform);
             banner.titleText = B.Label("Title", banner.titleBanner.transform);
             banner.descText = B.Label("Description", prefab.transform);

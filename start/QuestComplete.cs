@@ -56,22 +56,23 @@ namespace Start
             pane.itemContainer = B.Obj("Items", go.transform).AddComponent<CanvasGroup>();
             pane.heroContainer = B.Obj("Heroes", go.transform).AddComponent<CanvasGroup>();
 
-            GameObject item = B.Prefab("DropItem");
-            item.AddComponent<ItemThumbnail>();
-            item.AddComponent<RuneItemDrop>();
-            var icon = item.AddComponent<DropItemIcon>();
-            icon.image = B.Image("Picture", item.transform);
-            icon.quantity = B.Label("Quantity", item.transform);
-            icon.badge = B.Obj("New", item.transform, false);
-            pane.itemPrefab = item;
-            GameObject hero = B.Prefab("DropHero");
-            hero.AddComponent<HeroThumbnail>();
-            var heroIcon = hero.AddComponent<DropItemIcon>();
-            heroIcon.image = B.Image("Picture", hero.transform);
-            heroIcon.quantity = B.Label("Quantity", hero.transform);
-            heroIcon.badge = B.Obj("New", hero.transform, false);
-            pane.heroPrefab = hero;
+            pane.itemPrefab = DropIcon("DropItem");
+            pane.itemPrefab.AddComponent<ItemThumbnail>();
+            pane.itemPrefab.AddComponent<RuneItemDrop>();
+            pane.heroPrefab = DropIcon("DropHero");
+            pane.heroPrefab.AddComponent<HeroThumbnail>();
             return pane;
+        }
+
+        /// <summary>A dropped thing's slot as a prefab: its picture, its count and its "new" badge.</summary>
+        static GameObject DropIcon(string name)
+        {
+            GameObject go = B.Prefab(name);
+            var icon = go.AddComponent<DropItemIcon>();
+            icon.image = B.Image("Picture", go.transform);
+            icon.quantity = B.Label("Quantity", go.transform);
+            icon.badge = B.Obj("New", go.transform, false);
+            return go;
         }
 
         static GameObject Chest(string name)

@@ -10,8 +10,6 @@ namespace Game.Tests
     [Collection("Game")]
     public class EvolutionTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void EvolvingShowsIngredientsAndCostEvolvesAndTellsTheServer()
         {
@@ -21,9 +19,9 @@ namespace Game.Tests
             int pirate = Enumerable.Range(0, rows.childCount).First(i => rows.GetChild(i).GetComponent<BlankUnit>().unitVO.Uid == 1);
             TestGame.Run("click Canvas/Heroes/List/Rows/#" + pirate);
 
-            Assert.Equal("2/2", Text("Canvas/Heroes/EvolvePanel/Ingredients/Slot0/Quantity"));
+            Assert.Equal("2/2", TestGame.Text("Canvas/Heroes/EvolvePanel/Ingredients/Slot0/Quantity"));
             Assert.False(Host.Find("Canvas/Heroes/EvolvePanel/Ingredients/Slot1").activeSelf);
-            Assert.Equal("1,000", Text("Canvas/Heroes/EvolvePanel/EvolveButton/Cost"));
+            Assert.Equal("1,000", TestGame.Text("Canvas/Heroes/EvolvePanel/EvolveButton/Cost"));
             Assert.True(TestGame.Find<Button>("Canvas/Heroes/EvolvePanel/EvolveButton").interactable);
 
             TestGame.Run("click Canvas/Heroes/EvolvePanel/EvolveButton", "wait 2");
@@ -34,13 +32,13 @@ namespace Game.Tests
             Assert.Equal(0, PlayerManager.instance.GetItem("evo_fire"));
             Assert.Equal(1, TestGame.Sent.Last(c => c.Rpc == Rpc.UnitEvolve).UnitEvolve.UnitUID);
             Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.LibraryRewards));
-            Assert.Equal("Select a hero to evolve", Text("Canvas/Heroes/EvolvePanel/Message"));
+            Assert.Equal("Select a hero to evolve", TestGame.Text("Canvas/Heroes/EvolvePanel/Message"));
 
             // A hero with no evolution says so when its picture is tapped.
             TestGame.Run("click Canvas/LibraryRewards/Close");
             int samurai = Enumerable.Range(0, rows.childCount).First(i => rows.GetChild(i).GetComponent<BlankUnit>().unitVO.Uid == 4);
             TestGame.Run("click Canvas/Heroes/List/Rows/#" + samurai, "click Canvas/Heroes/EvolvePanel/From");
-            Assert.Equal("This hero cannot evolve further", Text("Canvas/ToolTipSpawner/ToolTip"));
+            Assert.Equal("This hero cannot evolve further", TestGame.Text("Canvas/ToolTipSpawner/ToolTip"));
         }
     }
 }

@@ -17,8 +17,6 @@ namespace Game.Tests
             TestGame.Run("click Canvas/Heroes/List/Rows/#" + index);
         }
 
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void FusingPreviewsRefusesFusesAndQuickPicks()
         {
@@ -30,13 +28,13 @@ namespace Game.Tests
             PlayerManager.instance.Coins = 50;
             Tap(7);
             TestGame.Run("click Canvas/Heroes/FusePanel/FuseButton");
-            Assert.Equal("Not enough coins", Text("Canvas/ToolTipSpawner/ToolTip"));
+            Assert.Equal("Not enough coins", TestGame.Text("Canvas/ToolTipSpawner/ToolTip"));
             PlayerManager.instance.Coins = 5000;
             Tap(7);
             Tap(7);
-            Assert.Equal("67.50 %", Text("Canvas/Heroes/FusePanel/XPBar/Progress"));
-            Assert.Equal("5", Text("Canvas/Heroes/FusePanel/LevelEnd"));
-            Assert.Equal("80", Text("Canvas/Heroes/FusePanel/FuseButton/Cost"));
+            Assert.Equal("67.50 %", TestGame.Text("Canvas/Heroes/FusePanel/XPBar/Progress"));
+            Assert.Equal("5", TestGame.Text("Canvas/Heroes/FusePanel/LevelEnd"));
+            Assert.Equal("80", TestGame.Text("Canvas/Heroes/FusePanel/FuseButton/Cost"));
             Assert.Equal(4, PlayerManager.instance.PlayerVOUnitVODictionary["2"].Level);
 
             TestGame.Run("click Canvas/Heroes/FusePanel/FuseButton", "wait 2");
@@ -61,7 +59,7 @@ namespace Game.Tests
 
             Tap(5);
             TestGame.Run("click Canvas/Heroes/FusePanel/FuseButton");
-            Assert.Equal("Too few heroes", Text("Canvas/GenericPopupSmall/Title"));
+            Assert.Equal("Too few heroes", TestGame.Text("Canvas/GenericPopupSmall/Title"));
             Assert.Equal(10, PlayerManager.instance.playerVO.unitVOList.Count);
         }
     }

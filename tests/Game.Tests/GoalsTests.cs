@@ -10,22 +10,20 @@ namespace Game.Tests
     [Collection("Game")]
     public class GoalsTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void GoalsListClaimOneClaimAllTheDotAndTheBanners()
         {
             TestGame.BootToMainMenu();
             Assert.True(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
             TestGame.Run("click Canvas/Home/Goals");
-            Assert.Equal(new[] { "Fuser", "Adventurer", "Summoner" }, Enumerable.Range(0, 3).Select(i => Text("Canvas/Goals/DailyMissions/#" + i + "/Title")));
+            Assert.Equal(new[] { "Fuser", "Adventurer", "Summoner" }, Enumerable.Range(0, 3).Select(i => TestGame.Text("Canvas/Goals/DailyMissions/#" + i + "/Title")));
             Assert.Equal("goal_questComplete", TestGame.Find<Image>("Canvas/Goals/DailyMissions/#1/Icon").sprite.name);
-            Assert.Equal("2", Text("Canvas/Goals/DailyMissions/#1/Reward/Quantity"));
-            Assert.Equal("0%", Text("Canvas/Goals/DailyMissions/#0/Progress/Percent"));
+            Assert.Equal("2", TestGame.Text("Canvas/Goals/DailyMissions/#1/Reward/Quantity"));
+            Assert.Equal("0%", TestGame.Text("Canvas/Goals/DailyMissions/#0/Progress/Percent"));
 
             TestGame.Run("click Canvas/Goals/DailyMissions/#1/Claim", "wait 1.5");
-            Assert.Equal("+2", Text("Canvas/RewardPopup/QuantityOrName"));
-            Assert.Equal("122", Text("Canvas/RewardPopup/Delta/Total"));
+            Assert.Equal("+2", TestGame.Text("Canvas/RewardPopup/QuantityOrName"));
+            Assert.Equal("122", TestGame.Text("Canvas/RewardPopup/Delta/Total"));
             TestGame.Run("click Canvas/RewardPopup/Close");
             Assert.Equal(122, PlayerManager.instance.Gems);
             Assert.Equal("daily_quest", TestGame.Sent.Last(c => c.Rpc == Rpc.MissionReward).MissionReward.MissionID);
@@ -36,7 +34,7 @@ namespace Game.Tests
             Assert.Equal(125, PlayerManager.instance.Gems);
             Assert.Equal(new[] { "fuse_heroes", "collect_heroes" }, TestGame.Sent.Where(c => c.Rpc == Rpc.AchievementReward).Select(c => c.AchievementReward.AchievementID));
             Assert.False(TestGame.Find<Button>("Canvas/Goals/ClaimAll").interactable);
-            Assert.Equal("Fuse 10 heroes", Text("Canvas/Goals/Achievements/#0/Description"));
+            Assert.Equal("Fuse 10 heroes", TestGame.Text("Canvas/Goals/Achievements/#0/Description"));
             MenuManager.Instance.Back();
             Assert.False(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
 

@@ -9,22 +9,20 @@ namespace Game.Tests
     [Collection("Game")]
     public class LocalisationTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void PickingALanguageSavesItTellsTheServerAndReloadsTheMenuInIt()
         {
             TestGame.BootToMainMenu();
-            Assert.Equal("Home", Text("Canvas/Home/Title"));
+            Assert.Equal("Home", TestGame.Text("Canvas/Home/Title"));
             TestGame.Run("click Canvas/Home/Settings", "click Canvas/Settings/Language/MainButton", "wait 0.5",
                 "click Canvas/Settings/Language/ScrollView/Container/#1", "wait 1");
 
             Assert.Equal("fr", CopyManager.Instance.currentLanguage);
             Assert.Equal("fr", PlayerManager.instance.playerVO.settingsVO.language);
             Assert.Equal("fr", TestGame.Sent.Last(c => c.Rpc == Rpc.SettingsSave).SettingsSave.Language);
-            Assert.Equal("Paramètres", Text("Canvas/Settings/Title"));
+            Assert.Equal("Paramètres", TestGame.Text("Canvas/Settings/Title"));
             Assert.Equal("Langue", Host.Find("Canvas/Settings/Note").GetComponent<UnityEngine.UI.Text>().text);
-            Assert.Equal("Langue: Français", Text("Canvas/Settings/Language/MainButton/Text"));
+            Assert.Equal("Langue: Français", TestGame.Text("Canvas/Settings/Language/MainButton/Text"));
             // A key French lacks falls back to English.
             Assert.Equal("Blaze Buccaneer", CopyManager.Instance.GetString("ref_pirate_fire_1_Name"));
 

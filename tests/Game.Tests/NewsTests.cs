@@ -9,15 +9,13 @@ namespace Game.Tests
     [Collection("Game")]
     public class NewsTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void NewsPagesSubscribeToALoginEventAndClaimItOnceADay()
         {
             TestGame.BootToMainMenu();
             TestGame.Run("click Canvas/Home/News");
-            Assert.Equal("Spring Festival", Text("Canvas/News/Title"));
-            Assert.Equal("500 Coins", Text("Canvas/News/Cost"));
+            Assert.Equal("Spring Festival", TestGame.Text("Canvas/News/Title"));
+            Assert.Equal("500 Coins", TestGame.Text("Canvas/News/Cost"));
 
             TestGame.Run("click Canvas/News/Subscribe");
             Assert.Equal(4500, PlayerManager.instance.Coins);
@@ -29,8 +27,8 @@ namespace Game.Tests
             Assert.False(TestGame.Find<Button>("Canvas/News/Claim").interactable);
 
             TestGame.Run("click Canvas/News/PageDots/#1");
-            Assert.Equal("Gem Rush", Text("Canvas/News/Title"));
-            Assert.Equal("20 Gems", Text("Canvas/News/Cost"));
+            Assert.Equal("Gem Rush", TestGame.Text("Canvas/News/Title"));
+            Assert.Equal("20 Gems", TestGame.Text("Canvas/News/Cost"));
             Assert.True(TestGame.Find<Toggle>("Canvas/News/PageDots/#1").isOn);
             Assert.False(TestGame.Find<Toggle>("Canvas/News/PageDots/#0").isOn);
         }

@@ -8,8 +8,6 @@ namespace Game.Tests
     [Collection("Game")]
     public class PauseTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void BackPausesTheQuestResumeGoesOnExitLeavesForTheMenu()
         {
@@ -17,10 +15,10 @@ namespace Game.Tests
             PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict["forest_2"], false);
             TestGame.Run("scene quest_combat", "wait 0.5", "key Escape");
             Assert.Equal(0f, Time.timeScale);
-            Assert.Equal("Paused", Text("Canvas/PausePopup/Title"));
-            Assert.Equal("Enchanted Forest - 2/3 - Normal", Text("Canvas/PausePopup/QuestName"));
-            Assert.Equal("4", Text("Canvas/PausePopup/Repeat/Energy"));
-            Assert.Equal("Exit to main menu", Text("Canvas/PausePopup/Exit/Text"));
+            Assert.Equal("Paused", TestGame.Text("Canvas/PausePopup/Title"));
+            Assert.Equal("Enchanted Forest - 2/3 - Normal", TestGame.Text("Canvas/PausePopup/QuestName"));
+            Assert.Equal("4", TestGame.Text("Canvas/PausePopup/Repeat/Energy"));
+            Assert.Equal("Exit to main menu", TestGame.Text("Canvas/PausePopup/Exit/Text"));
             Assert.Equal(6400f, TestGame.Find<Slider>("Canvas/PausePopup/Music").value);
 
             TestGame.Find<Slider>("Canvas/PausePopup/Music").value = 3600f;

@@ -9,16 +9,14 @@ namespace Game.Tests
     [Collection("Game")]
     public class PlayerTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void NameInputDropsBadCharactersAndTrimsLevelWidgetAndStatsFollowThePlayer()
         {
             TestGame.BootToMainMenu();
             TestGame.Run("click Canvas/Home/Settings");
-            Assert.Equal("5", Text("Canvas/Settings/Player/Level/Value"));
-            Assert.Equal("24%", Text("Canvas/Settings/Player/Level/Percent"));
-            Assert.Equal("Fused 4, evolved 0, quests 2", Text("Canvas/Settings/Player/Stats"));
+            Assert.Equal("5", TestGame.Text("Canvas/Settings/Player/Level/Value"));
+            Assert.Equal("24%", TestGame.Text("Canvas/Settings/Player/Level/Percent"));
+            Assert.Equal("Fused 4, evolved 0, quests 2", TestGame.Text("Canvas/Settings/Player/Stats"));
 
             TestGame.Run("type Canvas/Settings/Player/Name   ");
             Assert.False(TestGame.Find<Button>("Canvas/Settings/Player/Submit").interactable);
@@ -31,7 +29,7 @@ namespace Game.Tests
 
             // 400 XP more reaches level 6, which gives its reward.
             PlayerManager.instance.AddXP(400);
-            Assert.Equal("6", Text("Canvas/Settings/Player/Level/Value"));
+            Assert.Equal("6", TestGame.Text("Canvas/Settings/Player/Level/Value"));
             Assert.Equal(130, PlayerManager.instance.Gems);
         }
 
@@ -43,8 +41,8 @@ namespace Game.Tests
             PlayerManager.instance.playerVO.player.MaxUnits = 10;
             Start.Boot.ToMainMenu();
             Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.MaxHeroesExceeded));
-            Assert.Equal("11", Text("Canvas/MaxHeroesExceeded/Heroes"));
-            Assert.Equal("10", Text("Canvas/MaxHeroesExceeded/Max"));
+            Assert.Equal("11", TestGame.Text("Canvas/MaxHeroesExceeded/Heroes"));
+            Assert.Equal("10", TestGame.Text("Canvas/MaxHeroesExceeded/Max"));
             TestGame.Run("click Canvas/MaxHeroesExceeded/GoToHeroes");
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Heroes));
         }

@@ -8,8 +8,6 @@ namespace Game.Tests
     [Collection("Game")]
     public class QuestCompleteTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         [Fact]
         public void WinningHatchesTheQuestsEggThenRevealsTheLootChest()
         {
@@ -30,8 +28,8 @@ namespace Game.Tests
             Assert.False(Host.Find("Canvas/QuestComplete/DragonEgg").activeSelf);
             Assert.NotNull(Host.Find("Canvas/QuestComplete/LootChestPane/Chests/WoodChest(Clone)"));
             TestGame.Run("wait 4");
-            Assert.Equal("5,100", Text("Canvas/QuestComplete/Coins"));
-            Assert.Equal("305", Text("Canvas/QuestComplete/Ale"));
+            Assert.Equal("5,100", TestGame.Text("Canvas/QuestComplete/Coins"));
+            Assert.Equal("305", TestGame.Text("Canvas/QuestComplete/Ale"));
             Assert.Equal("item_herb", TestGame.Find<UnityEngine.UI.Image>("Canvas/QuestComplete/LootChestPane/Items/DropItem(Clone)/Picture").sprite.name);
             Assert.True(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
         }

@@ -8,8 +8,6 @@ namespace Game.Tests
     [Collection("Game")]
     public class RewardTests
     {
-        static string Text(string path) { return TestGame.Find<TextMeshProUGUI>(path).text; }
-
         static Reward R(RewardType type, params string[] args)
         {
             var reward = new Reward { RewardType = type };
@@ -30,29 +28,29 @@ namespace Game.Tests
             Assert.Equal(5, PlayerManager.instance.GetItem("potion_heal"));
             Assert.True(PlayerManager.instance.HasFamily("Samurai"));
             Assert.Equal(8, PlayerManager.instance.playerVO.player.Unlockable & 8);
-            Assert.Equal("5,000", Text("Canvas/TopBar/Coins"));
+            Assert.Equal("5,000", TestGame.Text("Canvas/TopBar/Coins"));
 
             bool done = false;
             Reward.ClaimWithPopups(() => done = true);
             TestGame.Run("wait 1.5");
-            Assert.Equal("+200", Text("Canvas/RewardPopup/QuantityOrName"));
-            Assert.Equal("5,200", Text("Canvas/RewardPopup/Delta/Total"));
-            Assert.Equal("5,200", Text("Canvas/TopBar/Coins"));
+            Assert.Equal("+200", TestGame.Text("Canvas/RewardPopup/QuantityOrName"));
+            Assert.Equal("5,200", TestGame.Text("Canvas/RewardPopup/Delta/Total"));
+            Assert.Equal("5,200", TestGame.Text("Canvas/TopBar/Coins"));
 
             TestGame.Run("click Canvas/RewardPopup/Close", "wait 0.5");
-            Assert.Equal("Hero", Text("Canvas/RewardPopup/Type"));
-            Assert.Equal("A 2 star hero: Tide Pixie", Text("Canvas/RewardPopup/Description"));
+            Assert.Equal("Hero", TestGame.Text("Canvas/RewardPopup/Type"));
+            Assert.Equal("A 2 star hero: Tide Pixie", TestGame.Text("Canvas/RewardPopup/Description"));
             Assert.False(Host.Find("Canvas/RewardPopup/Delta").activeSelf);
 
             // The new hero's library reveal plays before the next popup.
             TestGame.Run("click Canvas/RewardPopup/Close");
             Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.LibraryRewards));
             TestGame.Run("wait 1.5");
-            Assert.Equal("2 x Healing Potion", Text("Canvas/RewardPopup/Description"));
+            Assert.Equal("2 x Healing Potion", TestGame.Text("Canvas/RewardPopup/Description"));
 
             TestGame.Run("click Canvas/RewardPopup/Close", "wait 0.5");
-            Assert.Equal("Samurais", Text("Canvas/RewardPopup/Type"));
-            Assert.Equal("Samurais", Text("Canvas/RewardPopup/HeroFamily/Name"));
+            Assert.Equal("Samurais", TestGame.Text("Canvas/RewardPopup/Type"));
+            Assert.Equal("Samurais", TestGame.Text("Canvas/RewardPopup/HeroFamily/Name"));
             Assert.Equal("library", TestGame.Find<UnityEngine.UI.Image>("Canvas/RewardPopup/Header").sprite.name);
 
             Assert.False(done);

@@ -73,6 +73,12 @@ namespace Game.Tests
             return output.ToString();
         }
 
+        /// <summary>The text of the label at the path.</summary>
+        public static string Text(string path)
+        {
+            return Find<TMPro.TextMeshProUGUI>(path).text;
+        }
+
         public static T Find<T>(string path) where T : Component
         {
             GameObject go = Host.Find(path);
