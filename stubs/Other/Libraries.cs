@@ -34,16 +34,8 @@ namespace AssetBundles
 
 namespace SimpleJSON
 {
-    public class JSONNode
-    {
-        readonly Dictionary<string, JSONNode> _children = new Dictionary<string, JSONNode>();
-        public string Value { get; set; } = "";
-        public JSONNode this[string key]
-        {
-            get { return _children.TryGetValue(key, out JSONNode n) ? n : null; }
-            set { _children[key] = value; }
-        }
-    }
+    /// <summary>A node of parsed JSON; the game only takes one and reads nothing from it.</summary>
+    public class JSONNode { }
 }
 
 namespace PaperPlaneTools

@@ -1,7 +1,6 @@
 // Stand-in for the Spine runtime: a skeleton whose bones come from its data asset, FindBone, a
-// BoneFollower that follows a bone, and an animation state that plays named animations and raises
-// their events. Nothing is drawn.
-using System;
+// BoneFollower that follows a bone, and an animation state that keeps the animation it plays. Nothing
+// is drawn.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -30,12 +29,7 @@ namespace Spine
     public class AnimationState
     {
         public string current { get; private set; }
-        public event Action<string> Event;
-        public void SetAnimation(int trackIndex, string animationName, bool loop)
-        {
-            current = animationName;
-            Event?.Invoke(animationName);
-        }
+        public void SetAnimation(int trackIndex, string animationName, bool loop) { current = animationName; }
     }
 }
 

@@ -98,14 +98,6 @@ namespace UnityEngine
             if (!any) Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
-        public static GameObject Find(string name)
-        {
-            foreach (GameObject root in Scene.roots.ToArray())
-                foreach (Transform t in root.GetComponentsInChildren<Transform>())
-                    if (t.gameObject.name == name) return t.gameObject;
-            return null;
-        }
-
         /// <summary>Brings every object under this one in line with whether it is now active.</summary>
         internal void RefreshActivity()
         {

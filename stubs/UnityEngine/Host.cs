@@ -96,8 +96,6 @@ namespace UnityEngine
             return null;
         }
 
-        public static IEnumerable<GameObject> Roots { get { return Scene.roots.ToArray(); } }
-
         /// <summary>
         /// The active objects under the path (all roots when null), indented, with their texts and states;
         /// what a mask of no height hides is left out.

@@ -9,7 +9,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float time { get; private set; }
-        public static float unscaledTime { get; private set; }
         public static float deltaTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
         public static float timeScale { get; set; } = 1f;
@@ -19,11 +18,10 @@ namespace UnityEngine
         {
             frameCount++;
             unscaledDeltaTime = dt;
-            unscaledTime += dt;
             deltaTime = dt * timeScale;
             time += deltaTime;
         }
-        internal static void Reset() { time = unscaledTime = deltaTime = unscaledDeltaTime = 0f; timeScale = 1f; }
+        internal static void Reset() { time = deltaTime = unscaledDeltaTime = 0f; timeScale = 1f; }
     }
 
     public enum KeyCode { None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32 }
@@ -102,8 +100,6 @@ namespace UnityEngine
         public static void SetInt(string key, int value) { Values[key] = value.ToString(); Save(); }
         public static string GetString(string key, string defaultValue = "") { return Values.TryGetValue(key, out string v) ? v : defaultValue; }
         public static void SetString(string key, string value) { Values[key] = value; Save(); }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static void DeleteAll() { Values.Clear(); Save(); }
         public static void Save()
         {
             var lines = new List<string>();

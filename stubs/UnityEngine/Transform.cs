@@ -24,9 +24,7 @@ namespace UnityEngine
         public Transform root { get { Transform t = this; while (t._parent != null) t = t._parent; return t; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
-        public int GetSiblingIndex() { return _parent == null ? Scene.roots.IndexOf(gameObject) : _parent.children.IndexOf(this); }
         public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-        public void SetAsFirstSibling() { SetSiblingIndex(0); }
         public void SetSiblingIndex(int index)
         {
             if (_parent == null) return;
