@@ -20,17 +20,20 @@ namespace Start
 
         /// <summary>
         /// An object kept as a prefab: active itself under an inactive store, so nothing on it runs until
-        /// the game instantiates it. The store is left out of what the screen shows.
+        /// the game instantiates it. Being inactive, the store is left out of what the screen shows.
         /// </summary>
         public static GameObject Prefab(string name)
         {
-            GameObject store = Host.Find("Prefabs");
-            if (store == null)
-            {
-                store = Obj("Prefabs", null, false);
-                store.hideFlags = HideFlags.HideInHierarchy;
-            }
+            GameObject store = Host.Find("Prefabs") ?? Obj("Prefabs", null, false);
             return Obj(name, store.transform);
+        }
+
+        /// <summary>An audio source with a placeholder clip of the length given; a prefab when it has no parent.</summary>
+        public static AudioSource Sound(string name, Transform parent, float length)
+        {
+            var source = (parent == null ? Prefab(name) : Obj(name, parent)).AddComponent<AudioSource>();
+            source.clip = AudioClip.Placeholder(name, length);
+            return source;
         }
 
         public static T Add<T>(string name, Transform parent, bool active = true) where T : Component

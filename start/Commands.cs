@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using UnityEngine;
 
 namespace Start
@@ -37,14 +41,19 @@ namespace Start
             return true;
         }
 
-        static void Wait(string seconds, TextWriter output)
+        /// <summary>Runs frames for S seconds, at 60 frames a second or the rate given, as on a slower device.</summary>
+        static void Wait(string rest, TextWriter output)
         {
-            if (!float.TryParse(seconds, NumberStyles.Float, CultureInfo.InvariantCulture, out float s) || s < 0f)
+            string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            float fps = 60f;
+            if (parts.Length == 0 || parts.Length > 2
+                || !float.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out float s) || s < 0f
+                || (parts.Length == 2 && (!float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out fps) || fps <= 0f)))
             {
-                output.WriteLine("wait takes a number of seconds");
+                output.WriteLine("wait takes a number of seconds and, if given, of frames a second");
                 return;
             }
-            Host.Run(s);
+            Host.Run(s, fps);
             output.WriteLine("waited " + s.ToString(CultureInfo.InvariantCulture) + "s");
         }
 
@@ -81,19 +90,83 @@ namespace Start
             output.WriteLine(Host.Type(go, parts.Length > 1 ? parts[1] : "") ? "typed into " + parts[0] : "no input field at " + parts[0]);
         }
 
+        /// <summary>
+        /// Calls the method on every component of the object that has one taking these arguments (optional
+        /// ones may be left off), each read as its parameter's type, then runs a frame.
+        /// </summary>
         static void Send(string rest, TextWriter output)
         {
-            string[] parts = rest.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (parts.Length < 2)
             {
-                output.WriteLine("send takes a path and a method");
+                output.WriteLine("send takes a path, a method and its arguments");
                 return;
             }
-            GameObject go = Target(parts[0], output);
-            if (go == null) return;
-            go.SendMessage(parts[1], parts.Length > 2 ? parts[2] : null);
+            // As a direct call from other game code, it reaches inactive objects too.
+            GameObject go = Host.Find(parts[0]);
+            if (go == null)
+            {
+                output.WriteLine("no object at " + parts[0]);
+                return;
+            }
+            string[] args = parts[2..];
+            int received = 0;
+            foreach (MonoBehaviour component in go.GetComponents<MonoBehaviour>())
+            {
+                MethodInfo method = Method(component.GetType(), parts[1], args.Length);
+                if (method == null) continue;
+                ParameterInfo[] ps = method.GetParameters();
+                var values = new object[ps.Length];
+                for (int i = 0; i < ps.Length; i++) values[i] = i < args.Length ? Argument(args[i], ps[i].ParameterType) : ps[i].DefaultValue;
+                object result;
+                try { result = method.Invoke(component, values); }
+                catch (TargetInvocationException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
+                if (result is IEnumerator routine) component.StartCoroutine(routine);
+                received++;
+            }
+            if (received == 0)
+            {
+                output.WriteLine("nothing at " + parts[0] + " takes " + parts[1] + " with " + args.Length + " argument(s)");
+                return;
+            }
             Host.Frame();
             output.WriteLine("sent " + parts[1] + " to " + parts[0]);
+        }
+
+        /// <summary>The type's method of that name (its own or a base class's) that takes that many arguments.</summary>
+        static MethodInfo Method(Type type, string name, int count)
+        {
+            for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    ParameterInfo[] ps = m.GetParameters();
+                    if (m.Name == name && count <= ps.Length && count >= ps.Count(p => !p.IsOptional)) return m;
+                }
+            return null;
+        }
+
+        /// <summary>
+        /// A word as the parameter takes it: a number, true or false, an enum's name, "x,y" or "x,y,z" for a
+        /// vector, a path for an object or its component of the type; else the text itself.
+        /// </summary>
+        static object Argument(string word, Type type)
+        {
+            if (type == typeof(string)) return word;
+            if (type.IsEnum) return Enum.Parse(type, word);
+            if (type == typeof(Vector2) || type == typeof(Vector3))
+            {
+                float[] xyz = word.Split(',').Select(n => float.Parse(n, CultureInfo.InvariantCulture)).ToArray();
+                if (type == typeof(Vector2)) return new Vector2(xyz[0], xyz[1]);
+                return new Vector3(xyz[0], xyz[1], xyz.Length > 2 ? xyz[2] : 0f);
+            }
+            if (typeof(UnityEngine.Object).IsAssignableFrom(type))
+            {
+                GameObject go = Host.Find(word);
+                if (go == null) throw new ArgumentException("no object at " + word);
+                if (type == typeof(GameObject)) return go;
+                return go.GetComponent(type) ?? throw new ArgumentException("no " + type.Name + " at " + word);
+            }
+            return Convert.ChangeType(word, type, CultureInfo.InvariantCulture);
         }
 
         /// <summary>Loads the scene through the game's own path, ScreenFader, and waits until it is in.</summary>

@@ -20,7 +20,7 @@ namespace Start
             AbstractCombatHandler.instance.performanceChecker = B.Add<PerformanceChecker>("PerformanceChecker", null);
         }
 
-        /// <summary>The scrolling sky and the region's dust.</summary>
+        /// <summary>The scrolling sky and the region's dust, with a tint for each region.</summary>
         static void Environment()
         {
             GameObject sky = B.Obj("Sky", null, false);
@@ -28,11 +28,15 @@ namespace Start
             sky.AddComponent<ScrollRawImage>();
             sky.SetActive(true);
             GameObject dust = B.Obj("Dust", null, false);
-            dust.AddComponent<ParticleSystem>();
-            dust.AddComponent<AudioSource>();
+            var main = dust.AddComponent<ParticleSystem>().main;
+            main.loop = false;
+            dust.AddComponent<AudioSource>().clip = AudioClip.Placeholder("dust", 3f);
             var particles = dust.AddComponent<DustParticles>();
-            particles.region0 = new Gradient();
-            particles.region1 = new Gradient();
+            for (int region = 0; region <= 12; region++)
+            {
+                var tint = new Gradient { colorKeys = new[] { new GradientColorKey(new Color(region / 12f, 0.6f, 1f - region / 12f), 0f) } };
+                typeof(DustParticles).GetField("region" + region).SetValue(particles, tint);
+            }
             dust.SetActive(true);
         }
 
@@ -138,8 +142,8 @@ namespace Start
             look.specialMoveData.attachParticleTarget_bone = "FarArmHand";
             look.specialMoveData.playAnimationTarget_bone = "baddie";
             look.specialMoveData.buildUpParticleTarget_aboveFlag = true;
-            look.specialMoveData.triggerSFX = B.Prefab("TriggerSFX").AddComponent<AudioSource>();
-            look.specialMoveData.impactSFX = B.Prefab("ImpactSFX").AddComponent<AudioSource>();
+            look.specialMoveData.triggerSFX = B.Sound("TriggerSFX", null, 1f);
+            look.specialMoveData.impactSFX = B.Sound("ImpactSFX", null, 1f);
         }
 
         /// <summary>The particle effects manager and its pool of paralysis effects.</summary>
@@ -149,7 +153,8 @@ namespace Start
             for (int i = 0; i < 3; i++)
             {
                 GameObject go = B.Obj("Paralysis" + i, manager.transform, false);
-                B.Obj("Sparks", go.transform).AddComponent<ParticleSystem>().gameObject.AddComponent<Renderer>();
+                go.AddComponent<ParticleSystem>();
+                go.AddComponent<Renderer>();
                 var paralysis = go.AddComponent<ParalysisObject>();
                 paralysis.poolID = i;
                 paralysis.pfxManager = manager;

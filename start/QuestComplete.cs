@@ -35,8 +35,8 @@ namespace Start
             egg.handPointer = B.Obj("Hand", go.transform).transform;
             egg.handPointer.gameObject.AddComponent<SpriteRenderer>().sprite = Sprite.Placeholder("hand");
             egg.touchBurst = B.Obj("TouchBurst", go.transform).AddComponent<SpriteRenderer>();
-            egg.crackingSFX = B.Obj("Cracking", go.transform).AddComponent<AudioSource>();
-            egg.jewelsSFX = B.Obj("Jewels", go.transform).AddComponent<AudioSource>();
+            egg.crackingSFX = B.Sound("Cracking", go.transform, 0.5f);
+            egg.jewelsSFX = B.Sound("Jewels", go.transform, 1f);
             egg.dragonLootVFX = B.Obj("LootVFX", go.transform);
             egg.dragonLootVFX.AddComponent<ParticleSystem>();
             return egg;

@@ -79,12 +79,13 @@ namespace UnityEngine
         static List<T> Collect<T>(GameObject go, bool children, bool includeInactive)
         {
             var found = new List<T>();
-            Walk(go, children, includeInactive, found);
+            Walk(go, children, includeInactive, found, true);
             return found;
         }
-        static void Walk<T>(GameObject go, bool children, bool includeInactive, List<T> found)
+        /// <summary>The object a search starts on is always searched; its children only when active, unless told.</summary>
+        static void Walk<T>(GameObject go, bool children, bool includeInactive, List<T> found, bool first = false)
         {
-            if (!includeInactive && !go.activeInHierarchy) return;
+            if (!first && !includeInactive && !go.activeInHierarchy) return;
             foreach (Component c in go.components) if (c is T t && Alive(c)) found.Add(t);
             if (children) foreach (Transform child in go.transform.children.ToArray()) Walk(child.gameObject, true, includeInactive, found);
         }

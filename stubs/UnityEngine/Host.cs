@@ -21,9 +21,11 @@ namespace UnityEngine
 
         /// <summary>One frame that took the given time, as on a slower device.</summary>
         public static void Frame(float seconds) { Scene.Frame(seconds); }
-        public static void Run(float seconds)
+        /// <summary>Runs frames for the time, at the frame rate given (60 by default).</summary>
+        public static void Run(float seconds, float framesPerSecond = 60f)
         {
-            for (float t = 0f; t < seconds - 1e-4f; t += FrameTime) Frame();
+            float frameTime = 1f / framesPerSecond;
+            for (float t = 0f; t < seconds - 1e-4f; t += frameTime) Frame(frameTime);
         }
 
         public static void PressKey(KeyCode key)
@@ -32,11 +34,16 @@ namespace UnityEngine
             Frame();
         }
 
-        /// <summary>Clicks the object as a pointer would: every click handler on it is called, then a frame runs.</summary>
+        /// <summary>
+        /// Clicks the object as a pointer would: a frame with the press, then on release every click handler
+        /// on it is called, then a frame runs.
+        /// </summary>
         public static bool Click(GameObject target)
         {
             if (!target || !target.activeInHierarchy) return false;
             Input.PressMouse(target.transform.position);
+            Frame();
+            if (!target || !target.activeInHierarchy) return false;
             var data = new PointerEventData { pointerPress = target, position = target.transform.position };
             bool handled = false;
             foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>())
@@ -110,7 +117,7 @@ namespace UnityEngine
 
         static void Dump(GameObject go, int depth, StringBuilder sb)
         {
-            if (!go || !go.activeInHierarchy || (go.hideFlags & HideFlags.HideInHierarchy) != 0) return;
+            if (!go || !go.activeInHierarchy) return;
             if (go.GetComponent<UI.RectMask2D>() != null && go.GetComponent<RectTransform>().sizeDelta.y <= 0f) return;
             sb.Append(' ', depth * 2).Append(go.name);
             foreach (Component c in go.components)

@@ -11,8 +11,25 @@ namespace UnityEngine
     }
 
     public class Material : Object { }
-    public class AudioClip : Object { }
-    public class Gradient { }
+
+    public class AudioClip : Object
+    {
+        public float length { get; private set; }
+        public static AudioClip Placeholder(string name, float length) { return new AudioClip { name = name, length = length }; }
+    }
+
+    public struct GradientColorKey
+    {
+        public Color color;
+        public float time;
+        public GradientColorKey(Color col, float time) { color = col; this.time = time; }
+    }
+
+    /// <summary>Keeps the colour keys it is given.</summary>
+    public class Gradient
+    {
+        public GradientColorKey[] colorKeys { get; set; } = new GradientColorKey[0];
+    }
 
     public class Renderer : Component
     {
@@ -20,7 +37,7 @@ namespace UnityEngine
         public string sortingLayerName { get; set; } = "Default";
         public int sortingOrder { get; set; }
         public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
-        internal override string Describe() { return "order " + sortingOrder; }
+        internal override string Describe() { return "layer " + sortingLayerName + ", order " + sortingOrder; }
     }
 
     public class MeshRenderer : Renderer { }
@@ -57,13 +74,15 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Plays its clip for the clip's length; with no clip nothing plays.</summary>
     public class AudioSource : Behaviour
     {
+        float _endsAt = -1f;
         public AudioClip clip { get; set; }
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
-        internal override string Describe() { return isPlaying ? "playing" : null; }
+        public bool isPlaying { get { return clip != null && Time.time < _endsAt; } }
+        public void Play() { _endsAt = Time.time + (clip != null ? clip.length : 0f); }
+        public void Stop() { _endsAt = -1f; }
+        internal override string Describe() { return isPlaying ? "playing " + clip.name : null; }
     }
 
     /// <summary>
@@ -90,13 +109,15 @@ namespace UnityEngine
         internal override string Describe() { return triggers.Count > 0 ? "trigger " + triggers[triggers.Count - 1] : null; }
     }
 
+    /// <summary>Plays until stopped or, when it does not loop, until its duration has passed.</summary>
     public class ParticleSystem : Component
     {
         public struct MainModule
         {
             readonly ParticleSystem _system;
             internal MainModule(ParticleSystem system) { _system = system; }
-            public float duration { get { return _system._duration; } }
+            public float duration { get { return _system._duration; } set { _system._duration = value; } }
+            public bool loop { get { return _system._loop; } set { _system._loop = value; } }
             public bool playOnAwake { get { return _system._playOnAwake; } set { _system._playOnAwake = value; } }
         }
 
@@ -108,23 +129,32 @@ namespace UnityEngine
             public Gradient color { get { return _system._color; } set { _system._color = value; } }
         }
 
-        internal float _duration = 1f;
+        internal float _duration = 5f;
+        internal bool _loop = true;
         internal bool _playOnAwake = true;
         internal bool _colorEnabled;
         internal Gradient _color;
         bool _playing;
+        float _startedAt;
 
         public MainModule main { get { return new MainModule(this); } }
         public ColorOverLifetimeModule colorOverLifetime { get { return new ColorOverLifetimeModule(this); } }
-        public bool isPlaying { get { return _playing; } }
-        public bool isStopped { get { return !_playing; } }
-        public void Play() { _playing = true; }
+        public bool isPlaying { get { return _playing && (_loop || Time.time < _startedAt + _duration); } }
+        public bool isStopped { get { return !isPlaying; } }
+        public void Play() { _playing = true; _startedAt = Time.time; }
         public void Stop() { _playing = false; }
         internal override void Activate()
         {
-            if (!awoken && _playOnAwake) _playing = true;
+            if (!awoken && _playOnAwake) Play();
             base.Activate();
         }
-        internal override string Describe() { return _playing ? "particles playing" : null; }
+        internal override string Describe()
+        {
+            if (!isPlaying) return null;
+            if (!_colorEnabled || _color == null) return "particles playing";
+            var colours = new List<string>();
+            foreach (GradientColorKey key in _color.colorKeys) colours.Add(key.color.ToString());
+            return "particles playing, colour " + string.Join(" to ", colours);
+        }
     }
 }

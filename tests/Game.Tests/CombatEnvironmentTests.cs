@@ -23,8 +23,7 @@ namespace Game.Tests
             Assert.True(AbstractCombatHandler.instance.GoodPerformanceFlag);
 
             // On a slow device (30 frames a second) the heavier effects go: the hand particles.
-            TestGame.Run("scene quest_combat");
-            for (int i = 0; i < 90; i++) Host.Frame(1f / 30f);
+            TestGame.Run("scene quest_combat", "wait 3 30");
             Assert.False(GameController.getInstance.performanceHighFlag);
             Host.Frame();
             Assert.Empty(Host.Find("Hero/Skeleton").GetComponentsInChildren<ParticleSystem>());
@@ -52,8 +51,10 @@ namespace Game.Tests
             dust.SetActive(false);
             dust.GetComponent<DustParticles>().Init();
             Assert.True(dust.activeSelf && particles.isPlaying && dust.GetComponent<AudioSource>().isPlaying);
-            particles.Stop();
-            Host.Frame();
+            // It does not loop: it stops by itself after its duration, and the dust leaves.
+            Host.Run(4.9f);
+            Assert.True(dust.activeSelf);
+            Host.Run(0.2f);
             Assert.False(dust.activeSelf);
             Assert.NotNull(completed);
         }

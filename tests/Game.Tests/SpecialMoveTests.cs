@@ -33,7 +33,10 @@ namespace Game.Tests
             move.PlaySpecialMoveAnimation_Play(opponent);
             Assert.Equal(new Vector3(3f, 2.3f, 0f), move.PlaySpecialMoveAnimation.transform.position);
             Assert.Equal(1, GameController.getInstance.earthQuakes);
-            Host.Run(1.1f);
+            var explosion = move.PlaySpecialMoveAnimation.GetComponent<Renderer>();
+            Assert.Equal(("Game", -5), (explosion.sortingLayerName, explosion.sortingOrder));
+            // The impact lasts as long as its longest particle system, the engine's default 5 s here.
+            Host.Run(4.1f);
             Assert.Null(GameController.getInstance.cameraZoomTarget);
             Assert.True(move.inUseFlag);
             Host.Run(1f);

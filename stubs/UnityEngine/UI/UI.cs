@@ -31,6 +31,10 @@ namespace UnityEngine.UI
     public class RawImage : Graphic
     {
         public Rect uvRect { get; set; } = new Rect(0f, 0f, 1f, 1f);
+        internal override string Describe()
+        {
+            return enabled ? "uv offset " + uvRect.x.ToString("0.####") + ", " + uvRect.y.ToString("0.####") : null;
+        }
     }
 
     public class Text : Graphic
