@@ -52,6 +52,16 @@ public class BatcherCommands : Singleton<BatcherCommands>
 		Send(Rpc.PremiumGiftClaim, new RpcCommand { PremiumGiftClaim = new RpcPremiumGiftClaim { GiftID = giftID } });
 	}
 
+	public void shopIncreaseUnits()
+	{
+		Send(Rpc.ShopIncreaseUnits, new RpcCommand());
+	}
+
+	public void shopIncreaseRunes()
+	{
+		Send(Rpc.ShopIncreaseRunes, new RpcCommand());
+	}
+
 	public void unitFuse(int baseUID, List<int> uids)
 	{
 		RpcUnitFuse unitFuse = new RpcUnitFuse { BaseUID = baseUID };

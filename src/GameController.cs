@@ -74,12 +74,14 @@ public class GameController : MonoBehaviour
 			GameModelManager.instance.Load();
 		}
 		yield return null;
+		Batcher.instance.deviceID = SystemInfo.deviceUniqueIdentifier;
 		while (PlayerManager.instance.playerVO == null)
 		{
 			Player player = BatcherCommands.instance.playerFetch();
 			if (player != null)
 			{
 				PlayerManager.instance.SetPlayer(player);
+				Batcher.instance.playerID = player.PlayerID.ToString();
 			}
 			else
 			{

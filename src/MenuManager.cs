@@ -23,6 +23,7 @@ public class MenuManager : MonoBehaviour
 
 	private readonly List<MenuSection> _sectionHistory = new List<MenuSection>();
 	private readonly List<KeyValuePair<PopupMenu, Action>> _popups = new List<KeyValuePair<PopupMenu, Action>>();
+	private Action _onLibraryLeft;
 
 	void Awake()
 	{
@@ -30,14 +31,20 @@ public class MenuManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Opens on the section the game asked for last, Home unless set, when the scene holds it, and
-	/// says so over it when the player holds more heroes or runes than the boxes take.
+	/// Opens on the section the game asked for last, Home unless set, when the scene holds it, with
+	/// Home under it to go back to, and says so over it when the player holds more heroes or runes
+	/// than the boxes take.
 	/// </summary>
 	void Start()
 	{
-		if (FindSection(GameModelManager.instance.currentMenuSection) != null)
+		MenuSection section = GameModelManager.instance.currentMenuSection;
+		if (FindSection(section) != null)
 		{
-			ShowMenuSection(GameModelManager.instance.currentMenuSection);
+			if (section != MenuSection.Home && FindSection(MenuSection.Home) != null)
+			{
+				ShowMenuSection(MenuSection.Home);
+			}
+			ShowMenuSection(section);
 		}
 		if (FindPopup(PopupMenu.MaxHeroesExceeded) != null && PlayerManager.instance.playerVO.unitVOList.Count > PlayerManager.instance.MaxUnits)
 		{
@@ -167,10 +174,17 @@ public class MenuManager : MonoBehaviour
 		}
 		if (_sectionHistory.Count > 1)
 		{
+			MenuSection left = currentMenuSection;
 			SetVisible(FindSection(currentMenuSection), false);
 			_sectionHistory.RemoveAt(_sectionHistory.Count - 1);
 			GameModelManager.instance.currentMenuSection = currentMenuSection;
 			SetVisible(FindSection(currentMenuSection), true);
+			if (left == MenuSection.Library && _onLibraryLeft != null)
+			{
+				Action onLeft = _onLibraryLeft;
+				_onLibraryLeft = null;
+				onLeft();
+			}
 		}
 	}
 
@@ -220,12 +234,14 @@ public class MenuManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Shows the library popup revealing the heroes newly collected, which then count as seen;
-	/// onAnimationComplete runs when the reveal has played, onComplete when the popup is closed.
+	/// Opens the Library section, which reveals the heroes newly collected; they then count as seen.
+	/// onAnimationComplete runs when the reveal has played, onComplete when the player leaves the
+	/// Library.
 	/// </summary>
 	public void ShowLibraryAnimation(Action onAnimationComplete, bool force = false, Action onComplete = null)
 	{
-		ShowPopup(PopupMenu.LibraryRewards, onComplete);
+		ShowMenuSection(MenuSection.Library);
+		_onLibraryLeft = onComplete;
 		Library.instance.playRevealAnimation = true;
 		PlayerManager.instance.SeeCollectedUnits();
 		DOVirtual.DelayedCall(animationDuration, () =>

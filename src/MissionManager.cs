@@ -27,6 +27,11 @@ public class MissionManager
 			}
 		}
 		RefreshMissions();
+		// The achievements count from the player's stats at once; what was reached before is not announced.
+		foreach (AchievementVO achievementVO in GameModelManager.instance.achievementVOList)
+		{
+			achievementVO.count = TotalCount(achievementVO.missionType);
+		}
 	}
 
 	private PlayerStats stats

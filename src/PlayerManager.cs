@@ -106,6 +106,30 @@ public class PlayerManager : Singleton<PlayerManager>
 		get { return player.MaxRunes; }
 	}
 
+	/// <summary>
+	/// Pays the gems for more room in the hero box, raises its capacity and tells the server.
+	/// </summary>
+	public void ExpandHeroBox()
+	{
+		Variables variables = GameModelManager.instance.variables;
+		Gems -= variables.UnitExpansionCostGems;
+		player.MaxUnits += variables.UnitExpansionSize;
+		BatcherCommands.instance.shopIncreaseUnits();
+		Raise(OnMaxUnitsChange);
+	}
+
+	/// <summary>
+	/// Pays the gems for more room in the rune box, raises its capacity and tells the server.
+	/// </summary>
+	public void ExpandRuneBox()
+	{
+		Variables variables = GameModelManager.instance.variables;
+		Gems -= variables.RuneExpansionCostGems;
+		player.MaxRunes += variables.RuneExpansionSize;
+		BatcherCommands.instance.shopIncreaseRunes();
+		Raise(OnMaxRunesChange);
+	}
+
 	public int totalUnitsOnAWatch
 	{
 		get { return playerVO.unitVOList.FindAll(u => !string.IsNullOrEmpty(u.WatchID)).Count; }

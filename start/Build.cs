@@ -85,6 +85,14 @@ namespace Start
                 if (field.FieldType == typeof(Sprite)) field.SetValue(target, Sprite.Placeholder(prefix + field.Name));
         }
 
+        /// <summary>A placeholder sprite for each reward type, in the type's order.</summary>
+        public static Sprite[] RewardSprites()
+        {
+            var sprites = new Sprite[14];
+            for (int i = 0; i < sprites.Length; i++) sprites[i] = Sprite.Placeholder("reward_" + (model.protobufs.RewardType)i);
+            return sprites;
+        }
+
         public static Image Image(string name, Transform parent)
         {
             return Obj(name, parent).AddComponent<Image>();

@@ -75,11 +75,20 @@ namespace Start
             return go != null && go.activeInHierarchy ? go : null;
         }
 
-        static void Click(string path, TextWriter output)
+        /// <summary>Clicks the object at the path, the press held for the seconds given after it, if any.</summary>
+        static void Click(string rest, TextWriter output)
         {
+            string[] parts = rest.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            float hold = 0f;
+            if (parts.Length > 2 || (parts.Length == 2 && (!float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out hold) || hold < 0f)))
+            {
+                output.WriteLine("click takes a path and, if given, the seconds the press is held");
+                return;
+            }
+            string path = parts.Length > 0 ? parts[0] : "";
             GameObject go = Target(path, output);
             if (go == null) return;
-            output.WriteLine(Host.Click(go) ? "clicked " + path : "nothing to click at " + path);
+            output.WriteLine(Host.Click(go, hold) ? "clicked " + path : "nothing to click at " + path);
         }
 
         static void TypeText(string rest, TextWriter output)
@@ -169,7 +178,10 @@ namespace Start
             return Convert.ChangeType(word, type, CultureInfo.InvariantCulture);
         }
 
-        /// <summary>Loads the scene through the game's own path, ScreenFader, and waits until it is in.</summary>
+        /// <summary>
+        /// Loads the scene through the game's own path, ScreenFader, and waits until it is in and has run
+        /// its first frame.
+        /// </summary>
         static void LoadScene(string name, TextWriter output)
         {
             if (!Enum.TryParse(name, out LoaderScene scene))
@@ -179,6 +191,7 @@ namespace Start
             }
             ScreenFader.LoadLevel(scene);
             for (int i = 0; i < 300 && ScreenFader.isLoading; i++) Host.Frame();
+            Host.Frame();
             output.WriteLine("scene " + Host.ActiveScene);
         }
     }

@@ -45,8 +45,7 @@ namespace Start
         static Image Avatar(string name, Transform parent, EvolveUnitController evolve, string onTap)
         {
             Image image = B.Image(name, parent);
-            image.gameObject.AddComponent<TapOrTapAndHold>();
-            Host.Wire(image.gameObject.AddComponent<Button>().onClick, evolve, onTap);
+            Host.Wire(image.gameObject.AddComponent<TapOrTapAndHold>().onTap, evolve, onTap);
             return image;
         }
     }

@@ -56,6 +56,9 @@ namespace Start
             fuse.panelFuseWarning = warning;
 
             fuse.fusionAnim = B.Add<FusionAnim>("FusionAnim", go.transform);
+            fuse.fusionAnim.textLevel = B.Label("Level", fuse.fusionAnim.transform);
+            fuse.fusionAnim.textXP = B.Label("XP", fuse.fusionAnim.transform);
+            fuse.fusionAnim.greatSuccess = MainMenu.Localised("GreatSuccess", fuse.fusionAnim.transform, "ref_Great_success").gameObject;
             Host.Wire(fuse.fusionAnim.onComplete, fuse, "onFusionAnimComplete");
             return fuse;
         }

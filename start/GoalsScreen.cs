@@ -62,8 +62,7 @@ namespace Start
             reward.rewardIcon = B.Image("Icon", reward.transform);
             reward.rewardQuantity = B.Label("Quantity", reward.transform);
             reward.completeText = MainMenu.Localised("Done", reward.transform, "ref_Complete");
-            reward.rewardSprite = new Sprite[14];
-            for (int i = 0; i < reward.rewardSprite.Length; i++) reward.rewardSprite[i] = Sprite.Placeholder("reward_" + (model.protobufs.RewardType)i);
+            reward.rewardSprite = B.RewardSprites();
             return reward;
         }
 

@@ -40,16 +40,10 @@ namespace Start
             });
             units.rows = B.Obj("Rows", go.transform).transform;
 
-            GameObject[] panels = { FusePanel.Build(heroes, units).gameObject, EvolvePanel.Build(heroes, units).gameObject };
-            HeroSection[] sections = { HeroSection.Fuse, HeroSection.Evolve };
-            for (int i = 0; i < panels.Length; i++)
-            {
-                GameObject panel = panels[i];
-                B.Button(sections[i].ToString(), heroes, "ref_" + sections[i], () =>
-                {
-                    foreach (GameObject other in panels) other.SetActive(other == panel && !panel.activeSelf);
-                });
-            }
+            FusePanel.Build(heroes, units);
+            EvolvePanel.Build(heroes, units);
+            foreach (HeroSection section in new[] { HeroSection.Fuse, HeroSection.Evolve })
+                Host.Wire(B.Button(section.ToString(), heroes, "ref_" + section, null).onClick, units, "ShowSection", section);
             go.SetActive(true);
             return units;
         }

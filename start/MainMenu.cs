@@ -24,7 +24,8 @@ namespace Start
             ArenaScreen.Build(menu, canvas);
             RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
-            Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
+            Localised("Title", B.View(menu, "Library", canvas, MenuSection.Library).transform, "ref_new_heroes_to_summon");
+            Runes(menu, canvas);
             Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
             BoxFull(menu, canvas);
             ToolTips(canvas);
@@ -75,7 +76,7 @@ namespace Start
             Transform home = B.View(menu, "Home", canvas, MenuSection.Home).transform;
             Localised("Title", home, "ref_Home");
             foreach (MenuSection section in new[] { MenuSection.QuestTeamSelecter, MenuSection.Heroes, MenuSection.Goals, MenuSection.Inbox, MenuSection.News, MenuSection.Settings })
-                B.Button(section.ToString(), home, "ref_" + section, () => menu.ShowMenuSection(section));
+                B.Button(section.ToString(), home, section == MenuSection.QuestTeamSelecter ? "ref_Quests" : "ref_" + section, () => menu.ShowMenuSection(section));
             var arena = B.Obj("Arena", home).AddComponent<ButtonLocked>();
             MainMenu.Localised("Text", arena.transform, "ref_Arena");
             Host.Wire(arena.onClick, arena, "ShowToolTip", "ref_Arena_locked");
@@ -137,7 +138,7 @@ namespace Start
             maxHeroes.textMaxHeroes = B.Label("Max", heroes.transform);
             Host.Wire(B.Button("Expand", heroes.transform, null, null).onClick, maxHeroes, "OnTapExpandHeroBox");
             Host.Wire(B.Button("GoToHeroes", heroes.transform, null, null).onClick, maxHeroes, "OnTapGoToHeroes");
-            Popup(menu, canvas, PopupMenu.ExpandHeroBox, "ref_Heroes");
+            Expand(menu, canvas, PopupMenu.ExpandHeroBox, "ref_Heroes", false);
 
             GameObject runes = Popup(menu, canvas, PopupMenu.MaxRunesExceeded, "ref_Runes");
             var maxRunes = runes.AddComponent<MaxRunesExceeded>();
@@ -145,7 +146,29 @@ namespace Start
             maxRunes.textMaxRunes = B.Label("Max", runes.transform);
             Host.Wire(B.Button("Expand", runes.transform, null, null).onClick, maxRunes, "OnTapExpandRuneBox");
             Host.Wire(B.Button("GoToRunes", runes.transform, null, null).onClick, maxRunes, "OnTapGoToRunes");
-            Popup(menu, canvas, PopupMenu.ExpandRuneBox, "ref_Runes");
+            Expand(menu, canvas, PopupMenu.ExpandRuneBox, "ref_Runes", true);
+        }
+
+        /// <summary>The popup that buys more room in a box: its gem cost and a confirm button.</summary>
+        static void Expand(MenuManager menu, Transform canvas, PopupMenu popup, string titleKey, bool runes)
+        {
+            GameObject go = Popup(menu, canvas, popup, titleKey);
+            var expand = go.AddComponent<ExpandBox>();
+            expand.runes = runes;
+            expand.textCost = B.Label("Cost", go.transform);
+            Button confirm = B.Button("Confirm", go.transform, "ref_OK", null);
+            Host.Wire(confirm.onClick, expand, "OnTapConfirm");
+            expand.buttonConfirm = confirm.gameObject;
+        }
+
+        /// <summary>The Runes section: the player's runes, a row each.</summary>
+        static void Runes(MenuManager menu, Transform canvas)
+        {
+            GameObject go = B.View(menu, "Runes", canvas, MenuSection.Runes);
+            Localised("Title", go.transform, "ref_Runes");
+            var list = go.AddComponent<RuneList>();
+            list.rowPrefab = B.Prefab("RuneRow").AddComponent<TextMeshProUGUI>();
+            list.rows = B.Obj("Rows", go.transform).transform;
         }
 
         /// <summary>

@@ -169,9 +169,9 @@ namespace Start
             manager.combatTextRef = Text("CombatText", go.transform);
             manager.doubleComboRef = Text("DoubleCombo", go.transform);
             manager.tripleComboRef = Text("TripleCombo", go.transform);
-            manager.deflectedRef = Text("Deflected", go.transform);
-            manager.criticalHitRef = Text("Critical", go.transform);
-            manager.blockedRef = Text("Blocked", go.transform);
+            manager.deflectedRef = Localised(Text("Deflected", go.transform));
+            manager.criticalHitRef = Localised(Text("Critical", go.transform));
+            manager.blockedRef = Localised(Text("Blocked", go.transform));
             manager.combo_Fire_top = new Color(1f, 0.8f, 0f);
             manager.combo_Fire_btm = new Color(1f, 0.2f, 0f);
             manager.combo_Water_top = new Color(0.4f, 0.8f, 1f);
@@ -184,6 +184,14 @@ namespace Start
             GameObject go = B.Obj(name, parent);
             go.AddComponent<TextMeshPro>().text = name;
             return go.AddComponent<CombatText>();
+        }
+
+        /// <summary>A one-off text whose copy key ("ref_" and its name) is swapped for the text.</summary>
+        static CombatText Localised(CombatText text)
+        {
+            text.GetComponent<TextMeshPro>().text = "ref_" + text.name;
+            text.gameObject.AddComponent<AutoLocaliserTMPro>();
+            return text;
         }
     }
 }

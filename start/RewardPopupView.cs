@@ -17,7 +17,7 @@ namespace Start
             popup.headerIcon.sprite = Sprite.Placeholder("reward_header");
             popup.libraryIcon = Sprite.Placeholder("library");
             popup.typeText = B.Label("Type", go.transform);
-            popup.typeIcon = B.Add<RewardIcon>("TypeIcon", go.transform);
+            popup.typeIcon = Icon("TypeIcon", go.transform);
             popup.quantityOrNameText = B.Label("QuantityOrName", go.transform);
             popup.descriptionText = B.Label("Description", go.transform);
             popup.heroFamily = B.Add<HeroFamily>("HeroFamily", go.transform);
@@ -25,12 +25,19 @@ namespace Start
             GameObject delta = B.Obj("Delta", go.transform);
             popup.deltaPanel = (RectTransform)delta.transform;
             popup.deltaPanelTitleText = MainMenu.Localised("Title", delta.transform, "ref_Total");
-            popup.deltaIcon = B.Add<RewardIcon>("Icon", delta.transform);
+            popup.deltaIcon = Icon("Icon", delta.transform);
             popup.deltaTotalText = B.Label("Total", delta.transform);
             popup.deltaTotalText.gameObject.AddComponent<AnimateTextCounter>();
             Host.Wire(B.Button("Close", go.transform, "ref_Close", null).onClick, popup, "OnClickClose");
             menu.rewardPopup = popup;
             return popup;
+        }
+
+        static RewardIcon Icon(string name, Transform parent)
+        {
+            var icon = B.Image(name, parent).gameObject.AddComponent<RewardIcon>();
+            icon.rewardSprite = B.RewardSprites();
+            return icon;
         }
     }
 }

@@ -119,6 +119,22 @@ namespace HaloFramework
 			unitsScrollerRows.UpdateSelected();
 		}
 
+		/// <summary>
+		/// Opens the panel of the section, or closes it when it is open; the other panel closes. The
+		/// Evolve panel opens empty, its hero still to be picked.
+		/// </summary>
+		public void ShowSection(HeroSection section)
+		{
+			MonoBehaviour panel = section == HeroSection.Fuse ? (MonoBehaviour)fuse : evolve;
+			bool open = !panel.gameObject.activeSelf;
+			fuse.gameObject.SetActive(open && panel == fuse);
+			evolve.gameObject.SetActive(open && panel == evolve);
+			if (open && panel == evolve)
+			{
+				evolve.Reset();
+			}
+		}
+
 		public void TapUnit(Unit unit)
 		{
 			if (fuse != null && fuse.isActiveAndEnabled)

@@ -1,7 +1,8 @@
 // Stand-in for the game's server: an HTTP listener on loopback that takes an RpcCommandBatch and
 // answers an RpcResultBatch with one response per command. playerFetch answers the player from its
-// data file (protobuf JSON of Player); every other command gets its empty result. No game rule is
-// computed here: the game computes its own results.
+// data file (protobuf JSON of Player); every other command gets its empty result. Each batch is
+// noted on stderr: the player and device it came from and its commands. No game rule is computed
+// here: the game computes its own results.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,12 +20,23 @@ namespace GameServer
         readonly HttpListener _listener = new HttpListener();
         readonly Player _player;
         readonly Thread _thread;
-        readonly List<RpcCommand> _received = new List<RpcCommand>();
+        readonly List<RpcCommandBatch> _batches = new List<RpcCommandBatch>();
+
+        /// <summary>Every batch received so far, in order.</summary>
+        public List<RpcCommandBatch> Batches
+        {
+            get { lock (_batches) return new List<RpcCommandBatch>(_batches); }
+        }
 
         /// <summary>Every command received so far, in order.</summary>
         public List<RpcCommand> Received
         {
-            get { lock (_received) return new List<RpcCommand>(_received); }
+            get
+            {
+                var commands = new List<RpcCommand>();
+                foreach (RpcCommandBatch batch in Batches) commands.AddRange(batch.RpcCommands);
+                return commands;
+            }
         }
 
         /// <summary>Listens at the URL (a loopback address ending with a path) until disposed.</summary>
@@ -66,7 +78,10 @@ namespace GameServer
         public RpcResultBatch Answer(RpcCommandBatch batch)
         {
             var results = new RpcResultBatch { PlayerID = _player.PlayerID, RpcCount = batch.RpcCommands.Count };
-            lock (_received) _received.AddRange(batch.RpcCommands);
+            lock (_batches) _batches.Add(batch);
+            var rpcs = new List<string>();
+            foreach (RpcCommand command in batch.RpcCommands) rpcs.Add(command.Rpc.ToString());
+            Console.Error.WriteLine("server: player " + batch.PlayerID + ", device " + batch.DeviceID + ": " + string.Join(", ", rpcs));
             foreach (RpcCommand command in batch.RpcCommands)
             {
                 var response = new RpcResponse { Rpc = command.Rpc };

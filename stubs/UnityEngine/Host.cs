@@ -35,16 +35,23 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Clicks the object as a pointer would: a frame with the press, then on release every click handler
-        /// on it is called, then a frame runs.
+        /// Clicks the object as a pointer would: the press (its pointer-down handlers), a frame, frames while
+        /// the press is held for the seconds given, then on release every click handler on it is called,
+        /// then a frame runs.
         /// </summary>
-        public static bool Click(GameObject target)
+        public static bool Click(GameObject target, float holdSeconds = 0f)
         {
             if (!target || !target.activeInHierarchy) return false;
-            Input.PressMouse(target.transform.position);
-            Frame();
-            if (!target || !target.activeInHierarchy) return false;
             var data = new PointerEventData { pointerPress = target, position = target.transform.position };
+            Input.PressMouse(target.transform.position);
+            foreach (IPointerDownHandler handler in target.GetComponents<IPointerDownHandler>()) handler.OnPointerDown(data);
+            Frame();
+            for (float t = 0f; t < holdSeconds - 1e-4f; t += FrameTime)
+            {
+                Input.HoldMouse();
+                Frame();
+            }
+            if (!target || !target.activeInHierarchy) return false;
             bool handled = false;
             foreach (IPointerClickHandler handler in target.GetComponents<IPointerClickHandler>())
             {

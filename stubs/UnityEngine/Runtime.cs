@@ -1,5 +1,6 @@
 // Stand-in for the engine's runtime services: Time, Input (keys and mouse set by the host for one
-// frame), Debug (to stderr), Application and PlayerPrefs (kept in a file under persistentDataPath).
+// frame), Debug (to stderr), Application, SystemInfo's device ID and PlayerPrefs (kept in files under
+// persistentDataPath).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -38,6 +39,7 @@ namespace UnityEngine
 
         internal static void PressKey(KeyCode key) { _down.Add(key); }
         internal static void PressMouse(Vector3 position) { mousePosition = position; _mouseHeld = _mouseDown = true; }
+        internal static void HoldMouse() { _mouseHeld = true; }
         internal static void EndFrame() { _down.Clear(); _mouseHeld = _mouseDown = false; }
     }
 
@@ -68,6 +70,20 @@ namespace UnityEngine
                 if (string.IsNullOrEmpty(path)) path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "game");
                 Directory.CreateDirectory(path);
                 return path;
+            }
+        }
+    }
+
+    public static class SystemInfo
+    {
+        /// <summary>This device's identifier: made once, then kept in a file under persistentDataPath.</summary>
+        public static string deviceUniqueIdentifier
+        {
+            get
+            {
+                string path = Path.Combine(Application.persistentDataPath, "device-id.txt");
+                if (!File.Exists(path)) File.WriteAllText(path, Guid.NewGuid().ToString("N"));
+                return File.ReadAllText(path);
             }
         }
     }

@@ -25,12 +25,9 @@ namespace Game.Tests
             TestGame.Run("key Escape");
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
 
-            // While the fusion animation plays on the Heroes screen, Back waits.
+            // While the fusion animation plays on the Heroes screen (its fusion panel still open), Back waits.
             MenuManager.Instance.ShowMenuSection(MenuSection.Heroes);
-            FusionAnim anim = Host.Find("Canvas/Heroes/FusePanel/FusionAnim").GetComponent<FusionAnim>();
-            anim.gameObject.SetActive(true);
-            anim.Play();
-            TestGame.Run("key Escape");
+            TestGame.Run("click Canvas/Heroes/List/Rows/#5", "click Canvas/Heroes/List/Rows/#8", "click Canvas/Heroes/FusePanel/FuseButton", "key Escape");
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Heroes));
             TestGame.Run("wait 2", "key Escape");
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));

@@ -37,7 +37,7 @@ namespace Game.Tests
             PlayerVO player = PlayerManager.instance.playerVO;
             Assert.Equal(5000, PlayerManager.instance.Coins);
             Assert.Equal(11, player.unitVOList.Count);
-            Assert.Equal(3, player.premiumGiftVOList.Count);
+            Assert.Equal(6, player.premiumGiftVOList.Count);
             Assert.Equal("5,000", Host.Find("Canvas/TopBar/Coins").GetComponent<TMPro.TextMeshProUGUI>().text);
             Assert.True(Host.Find("Canvas/Home").activeInHierarchy);
         }

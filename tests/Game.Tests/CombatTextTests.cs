@@ -38,7 +38,8 @@ namespace Game.Tests
             manager.requestText(Vector2.zero, "", CombatTextManager.textType.critical);
             manager.requestText(Vector2.zero, "", CombatTextManager.textType.critical);
             manager.requestComboText(Vector2.zero, "", CombatTextManager.textType.doubleCombo, ElementType.Fire);
-            Assert.Equal(new[] { "Critical", "DoubleCombo" }, Shown(manager).Select(t => t.text).OrderBy(t => t));
+            Host.Frame();
+            Assert.Equal(new[] { "Critical!", "DoubleCombo" }, Shown(manager).Select(t => t.text).OrderBy(t => t));
             Assert.Equal(new Color(1f, 0.8f, 0f), Host.Find("CombatTextManager/DoubleCombo").GetComponent<TextMeshPro>().colorGradient.topLeft);
         }
     }

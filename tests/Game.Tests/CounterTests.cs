@@ -15,7 +15,7 @@ namespace Game.Tests
         public void TopBarFollowsThePlayerAndHoldsARewardBackUntilItsPopup()
         {
             TestGame.BootToMainMenu();
-            Assert.Equal(new[] { "5,000", "120", "300", "2", "11", "20", "20" },
+            Assert.Equal(new[] { "5,000", "120", "300", "2", "11", "11", "1" },
                 new[] { "Coins", "Gems", "SocialPoints", "SummonTickets", "Heroes", "MaxHeroes", "MaxRunes" }.Select(n => Label(n).text));
 
             PlayerManager.instance.Coins += 250;
@@ -27,7 +27,6 @@ namespace Game.Tests
             Reward.GetNextPendingRewardPopup(out RewardPopupVO popup);
             Assert.Equal("150", Label("Gems").text);
 
-            PlayerManager.instance.playerVO.player.MaxUnits = 11;
             PlayerManager.instance.AddUnit("blob_water_1");
             Assert.Equal("12", Label("Heroes").text);
             Assert.Equal(Color.red, Label("Heroes").color);

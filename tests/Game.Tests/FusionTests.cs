@@ -44,6 +44,8 @@ namespace Game.Tests
             Assert.Equal(5, anim.predictedResult.Unit.Level);
             Assert.Equal(anim.actualResult.Unit.Level, pixie.Level);
             Assert.True(pixie.Level >= 5);
+            Assert.Equal("4 > " + pixie.Level, TestGame.Text("Canvas/Heroes/FusePanel/FusionAnim/Level"));
+            Assert.Equal(anim.actualResult.SuccessBonus > 1f, Host.Find("Canvas/Heroes/FusePanel/FusionAnim/GreatSuccess").activeSelf);
             Assert.False(PlayerManager.instance.PlayerVOUnitVODictionary.ContainsKey("7"));
             Assert.Equal(4920, PlayerManager.instance.Coins);
             RpcUnitFuse sent = TestGame.Sent.Last(c => c.Rpc == Rpc.UnitFuse).UnitFuse;

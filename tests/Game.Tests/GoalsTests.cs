@@ -16,6 +16,8 @@ namespace Game.Tests
             TestGame.BootToMainMenu();
             Assert.True(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
             TestGame.Run("click Canvas/Home/Goals");
+            // Goals reached before the launch are not announced again.
+            Assert.Empty(Host.Find("Canvas/GoalCompleteHandler").GetComponentsInChildren<GoalCompleteNotification>());
             Assert.Equal(new[] { "Fuser", "Adventurer", "Summoner" }, Enumerable.Range(0, 3).Select(i => TestGame.Text("Canvas/Goals/DailyMissions/#" + i + "/Title")));
             Assert.Equal("goal_questComplete", TestGame.Find<Image>("Canvas/Goals/DailyMissions/#1/Icon").sprite.name);
             Assert.Equal("2", TestGame.Text("Canvas/Goals/DailyMissions/#1/Reward/Quantity"));

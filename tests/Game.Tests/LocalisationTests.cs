@@ -25,6 +25,10 @@ namespace Game.Tests
             Assert.Equal("Langue: Français", TestGame.Text("Canvas/Settings/Language/MainButton/Text"));
             // A key French lacks falls back to English.
             Assert.Equal("Blaze Buccaneer", CopyManager.Instance.GetString("ref_pirate_fire_1_Name"));
+            // The menu reopened on Settings keeps Home under it.
+            TestGame.Run("key Escape", "wait 0.1");
+            Assert.Equal("Quêtes", TestGame.Text("Canvas/Home/QuestTeamSelecter/Text"));
+            TestGame.Run("click Canvas/Home/Settings");
 
             TestGame.Run("click Canvas/Settings/Language/MainButton", "wait 0.5", "click Canvas/Settings/Language/ScrollView/Container/#8", "wait 1");
             MenuManager.Instance.ShowErrorPopup(new HaloFramework.ErrorPopupVO { titleText = "t", messageText = "m", buttonText = "b" });

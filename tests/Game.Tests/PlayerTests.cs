@@ -1,3 +1,4 @@
+using System.Linq;
 using model.protobufs;
 using TMPro;
 using UnityEngine;
@@ -34,17 +35,34 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FullHeroBoxSaysSoInTheMainMenuAndLeadsToTheHeroes()
+        public void FullBoxesSayItInTheMainMenuExpandForGemsAndLeadToTheirLists()
         {
-            TestGame.Boot();
-            for (int i = 0; i < 100 && PlayerManager.instance.playerVO == null; i++) Host.Frame();
-            PlayerManager.instance.playerVO.player.MaxUnits = 10;
-            Start.Boot.ToMainMenu();
+            TestGame.BootToMainMenu();
+            PlayerManager.instance.AddUnit("pixie_water_2");
+            PlayerManager.instance.AddRune("rune_def_1");
+            TestGame.Run("scene main_menu");
+            Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.MaxRunesExceeded));
+            Assert.Equal(("2", "1"), (TestGame.Text("Canvas/MaxRunesExceeded/Runes"), TestGame.Text("Canvas/MaxRunesExceeded/Max")));
+
+            TestGame.Run("click Canvas/MaxRunesExceeded/Expand");
+            Assert.Equal("10", TestGame.Text("Canvas/ExpandRuneBox/Cost"));
+            TestGame.Run("click Canvas/ExpandRuneBox/Confirm");
+            Assert.Equal((110, 6, "6"), (PlayerManager.instance.Gems, PlayerManager.instance.MaxRunes, TestGame.Text("Canvas/TopBar/MaxRunes")));
+            Assert.Equal(Rpc.ShopIncreaseRunes, TestGame.Sent.Last().Rpc);
+
+            // The hero box's popup was under it; too few gems are refused.
             Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.MaxHeroesExceeded));
-            Assert.Equal("11", TestGame.Text("Canvas/MaxHeroesExceeded/Heroes"));
-            Assert.Equal("10", TestGame.Text("Canvas/MaxHeroesExceeded/Max"));
-            TestGame.Run("click Canvas/MaxHeroesExceeded/GoToHeroes");
-            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Heroes));
+            PlayerManager.instance.Gems = 5;
+            TestGame.Run("click Canvas/MaxHeroesExceeded/Expand", "click Canvas/ExpandHeroBox/Confirm");
+            Assert.Equal("Not enough gems", TestGame.Text("Canvas/ToolTipSpawner/ToolTip"));
+            Assert.Equal((5, 11), (PlayerManager.instance.Gems, PlayerManager.instance.MaxUnits));
+            PlayerManager.instance.Gems = 50;
+            TestGame.Run("click Canvas/ExpandHeroBox/Confirm");
+            Assert.Equal((40, "16"), (PlayerManager.instance.Gems, TestGame.Text("Canvas/TopBar/MaxHeroes")));
+
+            MenuManager.Instance.ShowPopup(PopupMenu.MaxRunesExceeded);
+            TestGame.Run("click Canvas/MaxRunesExceeded/GoToRunes");
+            Assert.Equal(new[] { "Fury Rune 1* Level 1", "Stone Rune 1* Level 1" }, Host.Find("Canvas/Runes/Rows").GetComponentsInChildren<TextMeshProUGUI>().Select(t => t.text));
         }
     }
 }

@@ -39,13 +39,15 @@ namespace Game.Tests
 
             TestGame.Run("click Canvas/RewardPopup/Close", "wait 0.5");
             Assert.Equal("Hero", TestGame.Text("Canvas/RewardPopup/Type"));
+            Assert.Equal("reward_Hero", TestGame.Find<UnityEngine.UI.Image>("Canvas/RewardPopup/TypeIcon").sprite.name);
             Assert.Equal("A 2 star hero: Tide Pixie", TestGame.Text("Canvas/RewardPopup/Description"));
             Assert.False(Host.Find("Canvas/RewardPopup/Delta").activeSelf);
 
-            // The new hero's library reveal plays before the next popup.
-            TestGame.Run("click Canvas/RewardPopup/Close");
-            Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.LibraryRewards));
+            // The new hero's library reveal plays in the Library before the next popup; Back waits for it.
+            TestGame.Run("click Canvas/RewardPopup/Close", "key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Library));
             TestGame.Run("wait 1.5");
+            Assert.Equal(MenuSection.Home, MenuManager.Instance.currentMenuSection);
             Assert.Equal("2 x Healing Potion", TestGame.Text("Canvas/RewardPopup/Description"));
 
             TestGame.Run("click Canvas/RewardPopup/Close", "wait 0.5");

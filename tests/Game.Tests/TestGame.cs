@@ -21,6 +21,8 @@ namespace Game.Tests
         /// <summary>The commands the game sent to the server so far.</summary>
         public static System.Collections.Generic.List<model.protobufs.RpcCommand> Sent { get { return _server.Received; } }
 
+        public static GameServer.GameServer Server { get { return _server; } }
+
         public static void Boot()
         {
             if (_server == null)
