@@ -52,6 +52,22 @@ public class BatcherCommands : Singleton<BatcherCommands>
 		Send(Rpc.PremiumGiftClaim, new RpcCommand { PremiumGiftClaim = new RpcPremiumGiftClaim { GiftID = giftID } });
 	}
 
+	public void questStart(string questID, Team team)
+	{
+		RpcQuestStart questStart = new RpcQuestStart { QuestID = questID, Leader = team.LeaderUID };
+		questStart.HeroUIDs.Add(team.UnitUIDs);
+		questStart.ItemIDs.Add(team.ItemIDs);
+		Send(Rpc.QuestStart, new RpcCommand { QuestStart = questStart });
+	}
+
+	/// <summary>
+	/// Tells the server the current quest is won; the turns played are not known here.
+	/// </summary>
+	public void questFinish()
+	{
+		Send(Rpc.QuestFinish, new RpcCommand { QuestFinish = new RpcQuestFinish { QuestComplete = true } });
+	}
+
 	public void shopIncreaseUnits()
 	{
 		Send(Rpc.ShopIncreaseUnits, new RpcCommand());

@@ -32,8 +32,8 @@ public class BlankUnit : MonoBehaviour
 		unitDefinitionVO = unit.UnitDefinition;
 		element = (ElementType)unitDefinitionVO.Element;
 		level = unit.Level;
-		float growth = unitDefinitionVO.MaxLevel > 1 ? (float)(level - 1) / (unitDefinitionVO.MaxLevel - 1) : 0f;
-		hp = Grow(unitDefinitionVO.BaseHitPoints, unitDefinitionVO.MaxHitPoints, growth) + unit.XHP;
+		float growth = Growth(unit);
+		hp = HitPoints(unit);
 		atk = Grow(unitDefinitionVO.BaseAttack, unitDefinitionVO.MaxAttack, growth) + unit.XAT;
 		def = Grow(unitDefinitionVO.BaseDefence, unitDefinitionVO.MaxDefence, growth) + unit.XDF;
 		rec = Grow(unitDefinitionVO.BaseRecovery, unitDefinitionVO.MaxRecovery, growth) + unit.XRC;
@@ -44,6 +44,20 @@ public class BlankUnit : MonoBehaviour
 		{
 			nameText.text = CopyManager.Instance.GetString("ref_" + unitDefinitionVO.UnitID + "_Name");
 		}
+	}
+
+	/// <summary>
+	/// The hero's hit points at its level, with its extra.
+	/// </summary>
+	public static int HitPoints(Unit unit)
+	{
+		return Grow(unit.UnitDefinition.BaseHitPoints, unit.UnitDefinition.MaxHitPoints, Growth(unit)) + unit.XHP;
+	}
+
+	private static float Growth(Unit unit)
+	{
+		int maxLevel = unit.UnitDefinition.MaxLevel;
+		return maxLevel > 1 ? (float)(unit.Level - 1) / (maxLevel - 1) : 0f;
 	}
 
 	private static int Grow(int baseValue, int maxValue, float growth)

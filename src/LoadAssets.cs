@@ -59,9 +59,33 @@ public class LoadAssets : MonoBehaviour
 		return Request("weapons/" + itemID, itemID, callback, () => new GameObject(itemID));
 	}
 
+	/// <summary>
+	/// The placeholder carries the region's number, which picks the dust's tint.
+	/// </summary>
 	public AssetRequestData LoadEnvironmentData(string regionID, string locationID, Action<string, UnityEngine.Object> callback)
 	{
-		return Request("environments/" + regionID, regionID + "_" + locationID, callback, () => ScriptableObject.CreateInstance<EnvironmentData>());
+		return Request("environments/" + regionID, regionID + "_" + locationID, callback, () =>
+		{
+			EnvironmentData environment = ScriptableObject.CreateInstance<EnvironmentData>();
+			environment.region = RegionNumber(regionID);
+			return environment;
+		});
+	}
+
+	/// <summary>
+	/// The region's number: its place among the story's regions, in the order of the chapters.
+	/// </summary>
+	private static int RegionNumber(string regionID)
+	{
+		List<string> regions = new List<string>();
+		foreach (Chapter chapter in GameModelManager.instance.storyChapters)
+		{
+			if (!regions.Contains(chapter.RegionID))
+			{
+				regions.Add(chapter.RegionID);
+			}
+		}
+		return Math.Max(0, regions.IndexOf(regionID));
 	}
 
 	public AssetRequestData LoadEnvironmentArena(string regionID, Action<string, UnityEngine.Object> callback)

@@ -12,6 +12,7 @@ using UnityEngine;
 public class MenuManager : MonoBehaviour
 {
 	public static MenuManager Instance { get; private set; }
+	public static event Action OnLibraryLeft;
 
 	public bool allowInput = true;
 	public List<AbstractMenuView> views = new List<AbstractMenuView>();
@@ -235,13 +236,26 @@ public class MenuManager : MonoBehaviour
 
 	/// <summary>
 	/// Opens the Library section, which reveals the heroes newly collected; they then count as seen.
-	/// onAnimationComplete runs when the reveal has played, onComplete when the player leaves the
+	/// A scene without the section shows the reveal as a popup over what is shown. onAnimationComplete
+	/// runs when the reveal has played, onComplete and OnLibraryLeft when the player leaves the
 	/// Library.
 	/// </summary>
 	public void ShowLibraryAnimation(Action onAnimationComplete, bool force = false, Action onComplete = null)
 	{
-		ShowMenuSection(MenuSection.Library);
-		_onLibraryLeft = onComplete;
+		Action onLeft = () =>
+		{
+			if (onComplete != null) onComplete();
+			if (OnLibraryLeft != null) OnLibraryLeft();
+		};
+		if (FindSection(MenuSection.Library) != null)
+		{
+			ShowMenuSection(MenuSection.Library);
+			_onLibraryLeft = onLeft;
+		}
+		else
+		{
+			ShowPopup(PopupMenu.LibraryRewards, onLeft);
+		}
 		Library.instance.playRevealAnimation = true;
 		PlayerManager.instance.SeeCollectedUnits();
 		DOVirtual.DelayedCall(animationDuration, () =>

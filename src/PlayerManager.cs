@@ -340,7 +340,8 @@ public class PlayerManager : Singleton<PlayerManager>
 	}
 
 	/// <summary>
-	/// Spends the quest's energy (unless it is a retry) and makes it the current quest.
+	/// Spends the quest's energy (unless it is a retry), makes it the current quest and tells the
+	/// server, with the team that goes in.
 	/// </summary>
 	public void QuestStart(Quest quest, bool isRetry)
 	{
@@ -356,13 +357,15 @@ public class PlayerManager : Singleton<PlayerManager>
 			waves.Add(new QuestCurrentWaveVO());
 		}
 		questCurrentVO.questCurrentWaveVOArray = waves.ToArray();
+		BatcherCommands.instance.questStart(quest.QuestID, playerVO.lastTeamVO);
 	}
 
 	/// <summary>
-	/// The quest is won: it counts as completed and its chest's coins, ale, XP and item drops go to
-	/// the player. Returns the items dropped.
+	/// The quest is won: it counts as completed, its chest's coins, ale, XP, item and hero drops and
+	/// the quest's rewards go to the player, and the server is told. Returns the items dropped, and
+	/// the heroes.
 	/// </summary>
-	public List<Item> QuestComplete(Quest quest)
+	public List<Item> QuestComplete(Quest quest, out List<Unit> units)
 	{
 		if (!player.CompletedQuestIDs.Contains(quest.QuestID))
 		{
@@ -371,12 +374,16 @@ public class PlayerManager : Singleton<PlayerManager>
 		List<Item> drops = new List<Item>();
 		Chest chest = quest.Chest ?? new Chest();
 		Random random = new Random((int)player.NextRandSeed);
-		foreach (LootDrop drop in chest.ItemDrops)
+		foreach (LootDrop drop in RollDrops(chest.ItemDrops, d => d.DropOdds, chest.MinItemDrop, chest.MaxItemDrop, random))
 		{
-			if (drops.Count < Math.Max(chest.MaxItemDrop, chest.MinItemDrop) && random.NextDouble() < drop.DropOdds)
-			{
-				drops.Add(new Item(drop.ItemID, Math.Max(1, drop.Min + random.Next(Math.Max(0, drop.Max - drop.Min) + 1))));
-			}
+			drops.Add(new Item(drop.ItemID, Math.Max(1, drop.Min + random.Next(Math.Max(0, drop.Max - drop.Min) + 1))));
+		}
+		units = new List<Unit>();
+		foreach (UnitDrop drop in RollDrops(chest.UnitDrops, d => d.DropOdds, chest.MinUnitDrop, chest.MaxUnitDrop, random))
+		{
+			Unit unit = AddUnit(drop.UnitID);
+			unit.Level = Math.Min(Math.Max(1, drop.Level), unit.UnitDefinition.MaxLevel);
+			units.Add(unit);
 		}
 		player.NextRandSeed = (uint)random.Next();
 		Coins += chest.BaseCoins;
@@ -386,8 +393,34 @@ public class PlayerManager : Singleton<PlayerManager>
 			AddItem(item.ItemID, item.Quantity);
 		}
 		AddXP(chest.Xp);
+		foreach (Reward reward in quest.Rewards)
+		{
+			reward.Give(false);
+		}
+		BatcherCommands.instance.questFinish();
 		CountGoal(s => { s.DailyQuestsCompleted++; s.TotalQuestsCompleted++; });
 		return drops;
+	}
+
+	/// <summary>
+	/// Each drop of the table is rolled against its odds while fewer than the most have dropped;
+	/// then drops picked at random make up the least.
+	/// </summary>
+	private static List<T> RollDrops<T>(IList<T> table, Func<T, double> odds, int min, int max, Random random)
+	{
+		List<T> dropped = new List<T>();
+		foreach (T drop in table)
+		{
+			if (dropped.Count < Math.Max(max, min) && random.NextDouble() < odds(drop))
+			{
+				dropped.Add(drop);
+			}
+		}
+		while (dropped.Count < min && table.Count > 0)
+		{
+			dropped.Add(table[random.Next(table.Count)]);
+		}
+		return dropped;
 	}
 
 	#endregion

@@ -17,14 +17,18 @@ public class PotionItemSelecter : MonoBehaviour
 		Instance = this;
 	}
 
+	/// <summary>
+	/// Lists the potions held, each counting the slots that already hold it.
+	/// </summary>
 	void OnEnable()
 	{
 		items.Clear();
+		List<string> equipped = TeamSelecter.instance.potions.equippedItemIDs;
 		foreach (CombatItem potion in GameModelManager.instance.gameModel.potionList)
 		{
 			if (PlayerManager.instance.GetItem(potion.ItemID) > 0)
 			{
-				items.Add(new QuestCombatItem { combatItem = potion });
+				items.Add(new QuestCombatItem { combatItem = potion, equipped = equipped.FindAll(id => id == potion.ItemID).Count });
 			}
 		}
 		if (OnPopulateItems != null)

@@ -39,6 +39,7 @@ public class TeamSelecter : MonoBehaviour
 		model.protobufs.Team team = PlayerManager.instance.playerVO.lastTeamVO;
 		team.ItemIDs.Clear();
 		team.ItemIDs.Add(potions.equippedItemIDs);
+		team.QuestID = questID;
 		PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict[questID], false);
 		ScreenFader.LoadLevel(LoaderScene.quest_combat);
 	}

@@ -7,7 +7,7 @@ namespace Start
     /// <summary>What the quest combat scene holds beside its handler: the combat texts and effects.</summary>
     public static class QuestCombat
     {
-        public static void Build()
+        public static void Build(CombatHandler handler)
         {
             CombatTexts();
             AbstractCharacterController hero = Character("Hero", 0, new Vector3(-3f, 0f, 0f), true);
@@ -15,13 +15,16 @@ namespace Start
             hero.actualAttackedOpponent = opponent;
             SpecialMoves(hero);
             Paralysis();
-            Tutorial(hero, opponent);
-            Environment();
-            AbstractCombatHandler.instance.performanceChecker = B.Add<PerformanceChecker>("PerformanceChecker", null);
+            handler.potionPanel = Tutorial(hero, opponent);
+            handler.dust = Environment();
+            handler.performanceChecker = B.Add<PerformanceChecker>("PerformanceChecker", null);
+            // A fight under way: the combat engine that deals damage is not part of these sources, so
+            // the scene starts the heroes at 40% of their health.
+            handler.heroHealthShare = 0.4f;
         }
 
         /// <summary>The scrolling sky and the region's dust, with a tint for each region.</summary>
-        static void Environment()
+        static DustParticles Environment()
         {
             GameObject sky = B.Obj("Sky", null, false);
             sky.AddComponent<UnityEngine.UI.RawImage>();
@@ -30,6 +33,7 @@ namespace Start
             GameObject dust = B.Obj("Dust", null, false);
             var main = dust.AddComponent<ParticleSystem>().main;
             main.loop = false;
+            main.playOnAwake = false;
             dust.AddComponent<AudioSource>().clip = AudioClip.Placeholder("dust", 3f);
             var particles = dust.AddComponent<DustParticles>();
             for (int region = 0; region <= 12; region++)
@@ -37,14 +41,11 @@ namespace Start
                 var tint = new Gradient { colorKeys = new[] { new GradientColorKey(new Color(region / 12f, 0.6f, 1f - region / 12f), 0f) } };
                 typeof(DustParticles).GetField("region" + region).SetValue(particles, tint);
             }
-            dust.SetActive(true);
+            return particles;
         }
 
-        /// <summary>
-        /// The tutorial hints over the dial and the potion panel. The hero has taken damage and carries a
-        /// cure potion for the team.
-        /// </summary>
-        static void Tutorial(AbstractCharacterController hero, AbstractCharacterController opponent)
+        /// <summary>The tutorial hints over the dial and the potion panel, whose buttons the game adds.</summary>
+        static Combat.Visuals.Potions.PotionPanelHandler Tutorial(AbstractCharacterController hero, AbstractCharacterController opponent)
         {
             var dial = B.Add<Combat.Visuals.Revolver.RevolverHandler>("Revolver", null);
             foreach (AbstractCharacterController owner in new[] { hero, opponent })
@@ -57,13 +58,9 @@ namespace Start
             }
 
             var panel = B.Add<Combat.Visuals.Potions.PotionPanelHandler>("PotionPanel", null);
-            var button = B.Add<Combat.Visuals.Potions.PotionToggleItem>("Potion0", panel.transform);
-            button.toggle = button.gameObject.AddComponent<UnityEngine.UI.Toggle>();
-            button.usePointer = B.Obj("UsePointer", button.transform, false);
-            var cure = new Combat.Visuals.Potions.CombatPotion { combatItem = new model.protobufs.CombatItem { ItemID = "cure_light" } };
-            cure.targets.Add(new pelnevan.Combat.Data.CombatHero { currentHealth = 40, maxHealth = 100 });
-            button.item = cure;
-            panel.itemButtons.Add(button);
+            panel.buttonPrefab = B.Prefab("PotionButton").AddComponent<Combat.Visuals.Potions.PotionToggleItem>();
+            panel.buttonPrefab.toggle = panel.buttonPrefab.gameObject.AddComponent<UnityEngine.UI.Toggle>();
+            panel.buttonPrefab.usePointer = B.Obj("UsePointer", panel.buttonPrefab.transform, false);
 
             GameObject go = B.Obj("TutorialAnims", null, false);
             var tutorial = go.AddComponent<Combat.Visuals.TutorialAnimations.TutorialAnimsHandler>();
@@ -71,6 +68,7 @@ namespace Start
             tutorial.revolverHandler = dial;
             tutorial.revolverHelpAnim = B.Obj("RevolverHelp", go.transform);
             go.SetActive(true);
+            return panel;
         }
 
         /// <summary>A particle effect as a prefab holds one: the system and its renderer.</summary>

@@ -12,7 +12,7 @@ namespace Start
         {
             Host.RegisterScene(LoaderScene.loader_screen.ToString(), BuildLoader);
             Host.RegisterScene(LoaderScene.main_menu.ToString(), MainMenu.Build);
-            Host.RegisterScene(LoaderScene.quest_combat.ToString(), () => { Combat<CombatHandler>(); QuestCombat.Build(); });
+            Host.RegisterScene(LoaderScene.quest_combat.ToString(), () => QuestCombat.Build(Combat<CombatHandler>()));
             Host.RegisterScene(LoaderScene.pvp_combat.ToString(), () => Combat<PvPCombatHandler>());
             Host.RegisterScene(LoaderScene.HeroSelect.ToString(), () => Loader(LoaderFlags.AssetLoad));
         }

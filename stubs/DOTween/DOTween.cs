@@ -119,7 +119,7 @@ namespace DG.Tweening
     {
         readonly List<(float at, Tween tween)> _items = new List<(float, Tween)>();
         readonly List<(float at, TweenCallback callback)> _callbacks = new List<(float, TweenCallback)>();
-        float _lastStart, _position;
+        float _lastStart, _position = -1f;
 
         internal Sequence() { ease = Ease.Linear; }
 
@@ -138,7 +138,7 @@ namespace DG.Tweening
 
         internal override void Rewind()
         {
-            _position = 0f;
+            _position = -1f;
             foreach (var item in _items) { item.tween.elapsed = 0f; item.tween.started = false; item.tween.completedLoops = 0; item.tween.active = true; item.tween.playing = true; }
         }
 
@@ -157,9 +157,10 @@ namespace DG.Tweening
                     DOTween.Remove(t);
                 }
             }
+            // Each callback fires once, when the time passes it: after the last time reached, up to this one.
             foreach (var c in _callbacks)
-                if (c.at >= _position && c.at <= time && (c.at > _position || _position == 0f) && withCallbacks) c.callback();
-            _position = time + 1e-6f;
+                if (c.at > _position && c.at <= time && withCallbacks) c.callback();
+            _position = time;
         }
     }
 

@@ -31,7 +31,7 @@ namespace Game.Tests
             Assert.Equal("pirate_fire_2", model.unitDefinitionDict["pirate_fire_1"].EvoUnitID);
             Assert.Equal(2, model.allQuestsDict["forest_2"].Level);
             Assert.Equal("forest_normal", model.allQuestsDict["forest_2"].ChapterID);
-            Assert.Equal(new[] { "potion_heal", "potion_power" }, model.gameModel.potionList.ConvertAll(p => p.ItemID));
+            Assert.Equal(new[] { "potion_heal", "cure_light", "potion_power" }, model.gameModel.potionList.ConvertAll(p => p.ItemID));
             Assert.Equal(2, NewsManager.instance.allEvents is ICollection<EventVO> events ? events.Count : -1);
 
             PlayerVO player = PlayerManager.instance.playerVO;

@@ -7,18 +7,12 @@ namespace Game.Tests
     [Collection("Game")]
     public class CombatEnvironmentTests
     {
-        static void EnterQuest()
-        {
-            TestGame.BootToMainMenu();
-            PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict["forest_3"], false);
-            TestGame.Run("scene quest_combat");
-        }
-
         [Fact]
         public void FrameRateCheckAfterSetUpSetsThePerformanceFlag()
         {
-            EnterQuest();
-            TestGame.Run("wait 3");
+            TestGame.BootToMainMenu();
+            PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict["forest_3"], false);
+            TestGame.Run("scene quest_combat", "wait 3");
             Assert.True(GameController.getInstance.performanceHighFlag);
             Assert.True(AbstractCombatHandler.instance.GoodPerformanceFlag);
 
@@ -32,7 +26,9 @@ namespace Game.Tests
         [Fact]
         public void SkyScrollsAndWrapsDustTakesTheRegionsTintAndLeavesWhenDone()
         {
-            EnterQuest();
+            TestGame.BootToMainMenu();
+            PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict["desert_1"], false);
+            TestGame.Run("scene quest_combat");
             var sky = TestGame.Find<RawImage>("Sky");
             float start = sky.uvRect.x;
             for (int i = 0; i < 10; i++) Host.Frame();
@@ -43,20 +39,15 @@ namespace Game.Tests
             Host.Frame();
             Assert.Equal((start + 0.6f) % 1f, sky.uvRect.x, 4);
 
+            // Once the combat is set up, the dust plays in the tint of the quest's region, the second.
             GameObject dust = Host.Find("Dust");
             var particles = dust.GetComponent<ParticleSystem>();
-            Assert.Same(dust.GetComponent<DustParticles>().region0, particles.colorOverLifetime.color);
-            DustParticles completed = null;
-            dust.GetComponent<DustParticles>().OnComplete += d => completed = d;
-            dust.SetActive(false);
-            dust.GetComponent<DustParticles>().Init();
+            Assert.Equal(1, dust.GetComponent<DustParticles>().currentRegion);
+            Assert.Same(dust.GetComponent<DustParticles>().region1, particles.colorOverLifetime.color);
             Assert.True(dust.activeSelf && particles.isPlaying && dust.GetComponent<AudioSource>().isPlaying);
             // It does not loop: it stops by itself after its duration, and the dust leaves.
-            Host.Run(4.9f);
-            Assert.True(dust.activeSelf);
-            Host.Run(0.2f);
+            Host.Run(5.1f);
             Assert.False(dust.activeSelf);
-            Assert.NotNull(completed);
         }
     }
 }

@@ -66,6 +66,14 @@ namespace Game.Tests
             Assert.False(PlayerManager.FusionIncreasesSkillPoints(0, model["pirate_fire_2"], model["pirate_fire_1"]));
             Assert.False(PlayerManager.FusionIncreasesSkillPoints(5, model["pirate_fire_1"], model["pirate_fire_1"]));
 
+            // A won quest's chest drops at least its least, even where the odds give nothing.
+            var chest = new Chest { MinItemDrop = 2, MaxItemDrop = 3, MinUnitDrop = 1, MaxUnitDrop = 1 };
+            chest.ItemDrops.Add(new LootDrop { ItemID = "herb", DropOdds = 0, Min = 1, Max = 1 });
+            chest.UnitDrops.Add(new UnitDrop { UnitID = "blob_water_1", DropOdds = 0, Level = 3 });
+            List<Item> items = PlayerManager.instance.QuestComplete(new Quest { QuestID = "test", Chest = chest }, out List<Unit> units);
+            Assert.Equal(2, items.Count);
+            Assert.Equal(3, Assert.Single(units).Level);
+
             // "AUTO" rewards scale with the player's level.
             var auto = new Reward { RewardType = RewardType.Coins, Args = { "AUTO", "2" } };
             Assert.True(auto.GetQuantity(out int coins));

@@ -41,9 +41,21 @@ namespace Game.Tests
             Assert.Null(Slot(0).combatItemVO);
             Assert.Equal(2, PotionItemSelecter.Instance.FindCombatItem(new CombatItem { ItemID = "potion_heal" }).equipped);
 
+            // Reopened, the screen counts what the slots hold: one more of the three held, no more.
+            MenuManager.Instance.Back();
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter/Potions Equip potion_heal", "send Canvas/QuestTeamSelecter/Potions Equip potion_heal");
+            Assert.Equal(3, TestGame.Find<PotionsSelecter>("Canvas/QuestTeamSelecter/Potions").equippedItemIDs.Count);
+            Slot(2).combatItemVO = null;
+
             TestGame.Run("send Canvas/QuestTeamSelecter SelectQuest forest_3", "click Canvas/QuestTeamSelecter/Start", "wait 1.5");
             Assert.Equal("quest_combat", Host.ActiveScene);
-            Assert.Equal(new[] { "potion_heal", "potion_heal" }, PlayerManager.instance.playerVO.lastTeamVO.ItemIDs);
+            Team team = PlayerManager.instance.playerVO.lastTeamVO;
+            Assert.Equal("forest_3", team.QuestID);
+            Assert.Equal(new[] { "potion_heal", "potion_heal" }, team.ItemIDs);
+            RpcQuestStart sent = TestGame.Sent.Last(c => c.Rpc == Rpc.QuestStart).QuestStart;
+            Assert.Equal(("forest_3", 1), (sent.QuestID, sent.Leader));
+            Assert.Equal(new[] { 1, 2, 3 }, sent.HeroUIDs);
+            Assert.Equal(team.ItemIDs, sent.ItemIDs);
         }
     }
 }

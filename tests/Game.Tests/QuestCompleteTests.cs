@@ -1,3 +1,4 @@
+using System.Linq;
 using model.protobufs;
 using TMPro;
 using UnityEngine;
@@ -31,6 +32,23 @@ namespace Game.Tests
             Assert.Equal("5,100", TestGame.Text("Canvas/QuestComplete/Coins"));
             Assert.Equal("305", TestGame.Text("Canvas/QuestComplete/Ale"));
             Assert.Equal("item_herb", TestGame.Find<UnityEngine.UI.Image>("Canvas/QuestComplete/LootChestPane/Items/DropItem(Clone)/Picture").sprite.name);
+            // The quest's own reward, 5 gems, counts up with the chest's.
+            Assert.Equal(("125", 125), (TestGame.Text("Canvas/QuestComplete/Gems"), PlayerManager.instance.Gems));
+            Assert.True(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
+            Assert.True(TestGame.Sent.Last(c => c.Rpc == Rpc.QuestFinish).QuestFinish.QuestComplete);
+        }
+
+        [Fact]
+        public void AHeroDroppedIsRevealedThroughTheLibraryThenTheChestGoesOn()
+        {
+            TestGame.BootToMainMenu();
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter SelectQuest forest_2",
+                "click Canvas/QuestTeamSelecter/Start", "wait 2", "send CombatHandler QuestComplete", "wait 5");
+            Assert.Equal("hero_pirate_fire_2", TestGame.Find<UnityEngine.UI.Image>("Canvas/QuestComplete/LootChestPane/Heroes/DropHero(Clone)/Picture").sprite.name);
+            Assert.Contains(PlayerManager.instance.playerVO.unitVOList, u => u.UnitID == "pirate_fire_2");
+            Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.LibraryRewards));
+            Assert.False(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
+            TestGame.Run("wait 1", "click Canvas/LibraryRewards/Close", "wait 1");
             Assert.True(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
         }
     }

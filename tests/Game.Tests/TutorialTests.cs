@@ -1,6 +1,8 @@
+using System.Linq;
 using Combat.Visuals.Potions;
 using Combat.Visuals.TutorialAnimations;
 using model.protobufs;
+using pelnevan.Combat.Data;
 using UnityEngine;
 using Xunit;
 
@@ -13,8 +15,8 @@ namespace Game.Tests
         public void HintsPointAtTheDialAndAtACureForAHurtHeroUntilOneIsUsed()
         {
             TestGame.BootToMainMenu();
-            PlayerManager.instance.QuestStart(GameModelManager.instance.allQuestsDict["forest_3"], false);
-            TestGame.Run("scene quest_combat", "wait 0.2");
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter/Potions Equip cure_light", "send Canvas/QuestTeamSelecter/Potions Equip potion_heal",
+                "send Canvas/QuestTeamSelecter SelectQuest forest_3", "click Canvas/QuestTeamSelecter/Start", "wait 2");
             var tutorial = TestGame.Find<TutorialAnimsHandler>("TutorialAnims");
             Assert.False(Host.Find("TutorialAnims/RevolverHelp").activeSelf);
 
@@ -29,17 +31,22 @@ namespace Game.Tests
             Host.Frame();
             Assert.True(Host.Find("TutorialAnims/RevolverHelp").activeSelf);
 
+            // The panel holds the potions the team took, each acting on the team's heroes, health from their stats.
             var panel = TestGame.Find<PotionPanelHandler>("PotionPanel");
+            Assert.Equal(new[] { "cure_light", "potion_heal" }, panel.itemButtons.Select(b => b.name));
+            CombatHero pirate = panel.itemButtons[0].item.AppliesTo()[0];
+            Assert.Equal((3, BlankUnit.HitPoints(PlayerManager.instance.PlayerVOUnitVODictionary["1"])), (panel.itemButtons[1].item.AppliesTo().Count, pirate.maxHealth));
             panel.Open();
-            Assert.True(Host.Find("PotionPanel/Potion0/UsePointer").activeSelf);
+            Assert.True(Host.Find("PotionPanel/cure_light/UsePointer").activeSelf);
+            Assert.False(Host.Find("PotionPanel/potion_heal/UsePointer").activeSelf);
 
             // Using the cure finishes the potion step only once the first chapter is complete.
-            panel.Use(panel.itemButtons[0]);
+            TestGame.Run("send PotionPanel Use PotionPanel/cure_light");
             Assert.False(PlayerManager.instance.HasCompletedTutorialPart2Sections(Player.Types.TutorialPart2Section.UsePotions));
             PlayerManager.instance.playerVO.player.CompletedQuestIDs.Add("forest_3");
-            panel.Use(panel.itemButtons[0]);
+            TestGame.Run("send PotionPanel Use PotionPanel/cure_light");
             Assert.True(PlayerManager.instance.HasCompletedTutorialPart2Sections(Player.Types.TutorialPart2Section.UsePotions));
-            Assert.False(Host.Find("PotionPanel/Potion0/UsePointer").activeSelf);
+            Assert.False(Host.Find("PotionPanel/cure_light/UsePointer").activeSelf);
         }
     }
 }

@@ -14,6 +14,18 @@ namespace Combat.Visuals.Potions
 		public event Action OnOpen;
 		public event Action OnClose;
 		public List<PotionToggleItem> itemButtons = new List<PotionToggleItem>();
+		public PotionToggleItem buttonPrefab;
+
+		/// <summary>
+		/// Gives the item a button of the panel, named after the item.
+		/// </summary>
+		public void Add(AbstractCombatItem item)
+		{
+			PotionToggleItem button = Instantiate(buttonPrefab, transform);
+			button.name = item.combatItem.ItemID;
+			button.item = item;
+			itemButtons.Add(button);
+		}
 
 		public void Open()
 		{
