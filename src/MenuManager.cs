@@ -33,8 +33,8 @@ public class MenuManager : MonoBehaviour
 
 	/// <summary>
 	/// Opens on the section the game asked for last, Home unless set, when the scene holds it, with
-	/// Home under it to go back to, and says so over it when the player holds more heroes or runes
-	/// than the boxes take.
+	/// Home under it to go back to (a scene without it opens on none, which a section shown later goes
+	/// back to), and says so over it when the player holds more heroes or runes than the boxes take.
 	/// </summary>
 	void Start()
 	{
@@ -46,6 +46,10 @@ public class MenuManager : MonoBehaviour
 				ShowMenuSection(MenuSection.Home);
 			}
 			ShowMenuSection(section);
+		}
+		else
+		{
+			_sectionHistory.Add(MenuSection.None);
 		}
 		if (FindPopup(PopupMenu.MaxHeroesExceeded) != null && PlayerManager.instance.playerVO.unitVOList.Count > PlayerManager.instance.MaxUnits)
 		{
@@ -236,26 +240,21 @@ public class MenuManager : MonoBehaviour
 
 	/// <summary>
 	/// Opens the Library section, which reveals the heroes newly collected; they then count as seen.
-	/// A scene without the section shows the reveal as a popup over what is shown. onAnimationComplete
-	/// runs when the reveal has played, onComplete and OnLibraryLeft when the player leaves the
-	/// Library.
+	/// The popups open under it stay shown and are on top again when the Library is left.
+	/// onAnimationComplete runs when the reveal has played, onComplete and OnLibraryLeft when the
+	/// player leaves the Library.
 	/// </summary>
 	public void ShowLibraryAnimation(Action onAnimationComplete, bool force = false, Action onComplete = null)
 	{
-		Action onLeft = () =>
+		List<KeyValuePair<PopupMenu, Action>> under = new List<KeyValuePair<PopupMenu, Action>>(_popups);
+		_popups.Clear();
+		ShowMenuSection(MenuSection.Library);
+		_onLibraryLeft = () =>
 		{
+			_popups.AddRange(under);
 			if (onComplete != null) onComplete();
 			if (OnLibraryLeft != null) OnLibraryLeft();
 		};
-		if (FindSection(MenuSection.Library) != null)
-		{
-			ShowMenuSection(MenuSection.Library);
-			_onLibraryLeft = onLeft;
-		}
-		else
-		{
-			ShowPopup(PopupMenu.LibraryRewards, onLeft);
-		}
 		Library.instance.playRevealAnimation = true;
 		PlayerManager.instance.SeeCollectedUnits();
 		DOVirtual.DelayedCall(animationDuration, () =>

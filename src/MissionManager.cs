@@ -100,7 +100,7 @@ public class MissionManager
 			bool done;
 			bool wasComplete = missionVO.complete;
 			missionVO.progress = _player.CompletedDailyMissionIDs.TryGetValue(missionVO.missionID, out done) && done ? 1f
-				: missionVO.quantity > 0 ? (float)DailyCount(missionVO.missionType) / missionVO.quantity : 0f;
+				: missionVO.quantity > 0 ? Math.Min(1f, (float)DailyCount(missionVO.missionType) / missionVO.quantity) : 0f;
 			if (missionVO.complete && !wasComplete && OnMissionComplete != null)
 			{
 				OnMissionComplete(missionVO);

@@ -198,8 +198,6 @@ public class RewardPopup : PopupView
                     else
                         descriptionText.text = CopyManager.Instance.GetString("ref_reward_" + _rewardPopupVO.reward.RewardType.ToString()).Replace("@", _rewardPopupVO.quantityOrName);
                 }
-
-                descriptionText.gameObject.SetActive(descriptionText.text != string.Empty);
             }
 
             if(_rewardPopupVO.reward.RewardType == RewardType.LibrarySection)
@@ -220,7 +218,8 @@ public class RewardPopup : PopupView
             {
                 headerIcon.sprite = defaultHeaderSprite;
             }
-            
+
+            descriptionText.gameObject.SetActive(descriptionText.text != string.Empty);
             tweenOn();
         }
     }

@@ -4,13 +4,12 @@ using B = Start.Build;
 
 namespace Start
 {
-    /// <summary>The menu of a combat scene: the pause popup, and the library's reveal of a new hero.</summary>
+    /// <summary>The menu of a combat scene: the pause popup, and the Library that reveals a new hero.</summary>
     public static class CombatMenu
     {
         public static void Build()
         {
             MenuManager menu = B.Obj("MenuManager", null, false).AddComponent<MenuManager>();
-            menu.gameObject.AddComponent<Library>();
             Transform canvas = B.Obj("Canvas").transform;
             GameObject go = B.View(menu, "PausePopup", canvas, MenuSection.None, PopupMenu.QuestPause);
             var pause = go.AddComponent<PausePopup>();
@@ -30,7 +29,7 @@ namespace Start
             pause.repeatButton.energyText = B.Label("Energy", pause.repeatButton.transform);
             Host.Wire(pause.repeatButton.button.onClick, pause, "OnTapRepeat");
             if (AbstractCombatHandler.instance is CombatHandler quest) quest.questCompletePopup = QuestComplete.Build(menu, canvas);
-            MainMenu.Popup(menu, canvas, PopupMenu.LibraryRewards, "ref_new_heroes_to_summon");
+            MainMenu.Library(menu, canvas);
             menu.gameObject.SetActive(true);
         }
     }

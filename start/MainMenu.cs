@@ -11,7 +11,6 @@ namespace Start
         public static void Build()
         {
             MenuManager menu = B.Obj("MenuManager", null, false).AddComponent<MenuManager>();
-            menu.gameObject.AddComponent<Library>();
             Transform canvas = B.Obj("Canvas").transform;
             TopBar(canvas);
             Home(menu, canvas);
@@ -24,9 +23,9 @@ namespace Start
             ArenaScreen.Build(menu, canvas);
             RewardPopupView.Build(menu, canvas);
             menu.errorPopup = SmallPopup(canvas);
-            Localised("Title", B.View(menu, "Library", canvas, MenuSection.Library).transform, "ref_new_heroes_to_summon");
+            Library(menu, canvas);
             Runes(menu, canvas);
-            Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
+            ViewUnit(menu, canvas);
             BoxFull(menu, canvas);
             ToolTips(canvas);
             menu.gameObject.SetActive(true);
@@ -159,6 +158,26 @@ namespace Start
             Button confirm = B.Button("Confirm", go.transform, "ref_OK", null);
             Host.Wire(confirm.onClick, expand, "OnTapConfirm");
             expand.buttonConfirm = confirm.gameObject;
+        }
+
+        /// <summary>The Library section: the heroes collected, a row each.</summary>
+        public static void Library(MenuManager menu, Transform canvas)
+        {
+            GameObject go = B.View(menu, "Library", canvas, MenuSection.Library);
+            Localised("Title", go.transform, "ref_new_heroes_to_summon");
+            var library = go.AddComponent<Library>();
+            library.rowPrefab = B.Prefab("HeroRow").AddComponent<TextMeshProUGUI>();
+            library.rows = B.Obj("Rows", go.transform).transform;
+        }
+
+        /// <summary>The popup that shows one hero: its name, stars and level.</summary>
+        static void ViewUnit(MenuManager menu, Transform canvas)
+        {
+            GameObject go = Popup(menu, canvas, PopupMenu.ViewUnit, "ref_Hero");
+            var view = go.AddComponent<ViewUnitPopup>();
+            view.nameText = B.Label("Name", go.transform);
+            view.starsText = B.Label("Stars", go.transform);
+            view.levelText = B.Label("Level", go.transform);
         }
 
         /// <summary>The Runes section: the player's runes, a row each.</summary>

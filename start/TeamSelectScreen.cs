@@ -11,8 +11,6 @@ namespace Start
         {
             GameObject go = B.View(menu, "QuestTeamSelecter", canvas, MenuSection.QuestTeamSelecter);
             var team = go.AddComponent<TeamSelecter>();
-            B.Add<PotionItemSelecter>("PotionItems", go.transform);
-
             GameObject potions = B.Obj("Potions", go.transform, false);
             team.potions = potions.AddComponent<PotionsSelecter>();
             team.potions.slots = new PotionButton[4];
@@ -33,6 +31,8 @@ namespace Start
                 team.potions.slots[i] = button;
             }
             potions.SetActive(true);
+            // After the slots, so that when the screen opens again the slots hear the new list.
+            B.Add<PotionItemSelecter>("PotionItems", go.transform);
             Host.Wire(B.Button("Start", go.transform, "ref_Quests", null).onClick, team, "OnClickStart");
         }
     }

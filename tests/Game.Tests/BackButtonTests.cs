@@ -21,7 +21,7 @@ namespace Game.Tests
             Assert.False(Host.Find("Canvas/GenericPopupSmall").activeSelf);
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
 
-            MenuManager.Instance.ShowPopup(PopupMenu.ViewUnit);
+            MenuManager.Instance.ShowViewUnit(PlayerManager.instance.playerVO.unitVOList[0], null);
             TestGame.Run("key Escape");
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Settings));
 

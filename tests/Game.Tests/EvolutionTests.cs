@@ -37,6 +37,7 @@ namespace Game.Tests
             Assert.Equal(0, PlayerManager.instance.GetItem("evo_fire"));
             Assert.Equal(1, TestGame.Sent.Last(c => c.Rpc == Rpc.UnitEvolve).UnitEvolve.UnitUID);
             Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Library));
+            Assert.Contains("Inferno Captain New", Host.Find("Canvas/Library/Rows").GetComponentsInChildren<TextMeshProUGUI>().Select(t => t.text));
             Assert.Equal("Select a hero to evolve", TestGame.Text("Canvas/Heroes/EvolvePanel/Message"));
 
             // A hero with no evolution says so when its picture is tapped; held, the picture shows the hero.
@@ -47,6 +48,7 @@ namespace Game.Tests
             Assert.False(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.ViewUnit));
             TestGame.Run("click Canvas/Heroes/EvolvePanel/From 1");
             Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.ViewUnit));
+            Assert.Equal(("Dawn Samurai", "2*", "Level 6"), (TestGame.Text("Canvas/ViewUnit/Name"), TestGame.Text("Canvas/ViewUnit/Stars"), TestGame.Text("Canvas/ViewUnit/Level")));
         }
     }
 }

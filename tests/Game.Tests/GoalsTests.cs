@@ -40,13 +40,17 @@ namespace Game.Tests
             MenuManager.Instance.Back();
             Assert.False(TestGame.Find<Image>("Canvas/Home/Goals/Dot").enabled);
 
-            // Fusing a hero meets the daily fusion mission: its banner slides in.
-            PlayerManager.instance.PerformFusion(PlayerManager.instance.PlayerVOUnitVODictionary["3"], new System.Collections.Generic.List<Unit> { PlayerManager.instance.PlayerVOUnitVODictionary["7"] });
+            // Fusing two heroes into one passes the daily fusion mission's target: its banner slides in, and Claim All claims it.
+            var units = PlayerManager.instance.PlayerVOUnitVODictionary;
+            PlayerManager.instance.PerformFusion(units["3"], new System.Collections.Generic.List<Unit> { units["7"], units["8"] });
             Host.Run(1f);
             GameObject banner = Host.Find("Canvas/GoalCompleteHandler").GetComponentsInChildren<GoalCompleteNotification>().Single().gameObject;
             Assert.Equal("Fuser", banner.transform.Find("Banner/Title").GetComponent<TextMeshProUGUI>().text);
             Host.Run(5f);
             Assert.False(banner.activeSelf);
+            int coins = PlayerManager.instance.Coins;
+            TestGame.Run("click Canvas/Home/Goals", "click Canvas/Goals/ClaimAll", "click Canvas/RewardPopup/Close");
+            Assert.Equal(coins + 300, PlayerManager.instance.Coins);
         }
     }
 }

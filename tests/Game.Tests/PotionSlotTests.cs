@@ -41,9 +41,10 @@ namespace Game.Tests
             Assert.Null(Slot(0).combatItemVO);
             Assert.Equal(2, PotionItemSelecter.Instance.FindCombatItem(new CombatItem { ItemID = "potion_heal" }).equipped);
 
-            // Reopened, the screen counts what the slots hold: one more of the three held, no more.
+            // Reopened, the screen counts what the slots hold: a slot binned frees one, and of the three held no more go in.
             MenuManager.Instance.Back();
-            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter/Potions Equip potion_heal", "send Canvas/QuestTeamSelecter/Potions Equip potion_heal");
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter/Potions OnPotionItemDragEnd Canvas/QuestTeamSelecter/Potions/Slot1");
+            for (int i = 0; i < 3; i++) TestGame.Run("send Canvas/QuestTeamSelecter/Potions Equip potion_heal");
             Assert.Equal(3, TestGame.Find<PotionsSelecter>("Canvas/QuestTeamSelecter/Potions").equippedItemIDs.Count);
             Slot(2).combatItemVO = null;
 

@@ -42,13 +42,21 @@ namespace Game.Tests
         public void AHeroDroppedIsRevealedThroughTheLibraryThenTheChestGoesOn()
         {
             TestGame.BootToMainMenu();
+            int xp = PlayerManager.instance.playerVO.player.Xp;
             TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter SelectQuest forest_2",
                 "click Canvas/QuestTeamSelecter/Start", "wait 2", "send CombatHandler QuestComplete", "wait 5");
             Assert.Equal("hero_pirate_fire_2", TestGame.Find<UnityEngine.UI.Image>("Canvas/QuestComplete/LootChestPane/Heroes/DropHero(Clone)/Picture").sprite.name);
             Assert.Contains(PlayerManager.instance.playerVO.unitVOList, u => u.UnitID == "pirate_fire_2");
-            Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.LibraryRewards));
+            // The chest's 100 coins and 20 XP, and the quest's 50 XP.
+            Assert.Equal((5100, xp + 70), (PlayerManager.instance.Coins, PlayerManager.instance.playerVO.player.Xp));
+            // The Library names the new hero, and Back waits for its reveal.
+            TestGame.Run("key Escape");
+            Assert.True(MenuManager.Instance.IsMenuSectionCurrent(MenuSection.Library));
+            Assert.Contains("Inferno Captain New", Host.Find("Canvas/Library/Rows").GetComponentsInChildren<TextMeshProUGUI>().Select(t => t.text));
             Assert.False(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
-            TestGame.Run("wait 1", "click Canvas/LibraryRewards/Close", "wait 1");
+            TestGame.Run("wait 1", "key Escape");
+            Assert.True(MenuManager.Instance.IsPopupMenuCurrent(PopupMenu.QuestComplete));
+            TestGame.Run("wait 1");
             Assert.True(TestGame.Find<QuestCompletePopup>("Canvas/QuestComplete").done);
         }
     }

@@ -41,6 +41,7 @@ namespace Game.Tests
             Assert.Equal("Hero", TestGame.Text("Canvas/RewardPopup/Type"));
             Assert.Equal("reward_Hero", TestGame.Find<UnityEngine.UI.Image>("Canvas/RewardPopup/TypeIcon").sprite.name);
             Assert.Equal("A 2 star hero: Tide Pixie", TestGame.Text("Canvas/RewardPopup/Description"));
+            Assert.True(Host.Find("Canvas/RewardPopup/Description").activeSelf);
             Assert.False(Host.Find("Canvas/RewardPopup/Delta").activeSelf);
 
             // The new hero's library reveal plays in the Library before the next popup; Back waits for it.
