@@ -131,7 +131,6 @@ namespace Start
         static void BoxFull(MenuManager menu, Transform canvas)
         {
             GameObject heroes = Popup(menu, canvas, PopupMenu.MaxHeroesExceeded, "ref_Heroes");
-            heroes.SetActive(false);
             var maxHeroes = heroes.AddComponent<MaxHeroesExceeded>();
             maxHeroes.textHeroes = B.Label("Heroes", heroes.transform);
             maxHeroes.textMaxHeroes = B.Label("Max", heroes.transform);
@@ -163,11 +162,7 @@ namespace Start
         /// <summary>The Library section: the heroes collected, a row each.</summary>
         public static void Library(MenuManager menu, Transform canvas)
         {
-            GameObject go = B.View(menu, "Library", canvas, MenuSection.Library);
-            Localised("Title", go.transform, "ref_new_heroes_to_summon");
-            var library = go.AddComponent<Library>();
-            library.rowPrefab = B.Prefab("HeroRow").AddComponent<TextMeshProUGUI>();
-            library.rows = B.Obj("Rows", go.transform).transform;
+            RowList<Library>(menu, canvas, MenuSection.Library, "ref_new_heroes_to_summon", "LibraryRow");
         }
 
         /// <summary>The popup that shows one hero: its name, stars and level.</summary>
@@ -183,10 +178,16 @@ namespace Start
         /// <summary>The Runes section: the player's runes, a row each.</summary>
         static void Runes(MenuManager menu, Transform canvas)
         {
-            GameObject go = B.View(menu, "Runes", canvas, MenuSection.Runes);
-            Localised("Title", go.transform, "ref_Runes");
-            var list = go.AddComponent<RuneList>();
-            list.rowPrefab = B.Prefab("RuneRow").AddComponent<TextMeshProUGUI>();
+            RowList<RuneList>(menu, canvas, MenuSection.Runes, "ref_Runes", "RuneRow");
+        }
+
+        /// <summary>A section that lists text rows: its title, and the rows made from a prefab.</summary>
+        static void RowList<T>(MenuManager menu, Transform canvas, MenuSection section, string titleKey, string rowName) where T : TextRowList
+        {
+            GameObject go = B.View(menu, section.ToString(), canvas, section);
+            Localised("Title", go.transform, titleKey);
+            var list = go.AddComponent<T>();
+            list.rowPrefab = B.Prefab(rowName).AddComponent<TextMeshProUGUI>();
             list.rows = B.Obj("Rows", go.transform).transform;
         }
 
