@@ -79,7 +79,7 @@ public class CharacterPFX : MonoBehaviour
             {
                 Debug.Log("Couldn't find the secondary bone:" + secondaryBone + " in:" + name);
                 // Returning here leaves the primary effect running while duplicateSecondaryPFX
-                // stays null, yet later code checks secondaryPFX, not the duplicate.
+                // stays null, so later code checks the duplicate before using it.
                 return;
             }
 
@@ -109,7 +109,7 @@ public class CharacterPFX : MonoBehaviour
         //deactivate the stats
         duplicatePFX.gameObject.SetActive(false);
 
-        if(secondaryPFX != null)
+        if(duplicateSecondaryPFX != null)
             duplicateSecondaryPFX.gameObject.SetActive(false);
     }
 
@@ -122,7 +122,7 @@ public class CharacterPFX : MonoBehaviour
         if (AbstractCombatHandler.instance.GoodPerformanceFlag)
         {
             duplicatePFX.gameObject.SetActive(true);
-            if (secondaryPFX != null)
+            if (duplicateSecondaryPFX != null)
                 duplicateSecondaryPFX.gameObject.SetActive(true);
 
             enabled = true; // if it was disabled before by a performance flag (aka updated stopped)
@@ -145,7 +145,7 @@ public class CharacterPFX : MonoBehaviour
                     // One above the owner's sort order, so the effect draws over the character.
                     setDepth(duplicatePFX, sortOrder + 1); //plus 1 to be just above character
 
-                    if (secondaryPFX != null)
+                    if (duplicateSecondaryPFX != null)
                         setDepth(duplicateSecondaryPFX, sortOrder + 1);
 
                 }
@@ -164,7 +164,7 @@ public class CharacterPFX : MonoBehaviour
                         _prevSortOrder = sortOrder;
                         setDepth(duplicatePFX, meshRenderer.sortingOrder + 1);
 
-                        if (secondaryPFX != null)
+                        if (duplicateSecondaryPFX != null)
                             setDepth(duplicateSecondaryPFX, meshRenderer.sortingOrder + 1);
 
                     }
