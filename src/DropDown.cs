@@ -145,12 +145,14 @@ public class DropDown : MonoBehaviour {
             createDropDownItems();
             calculateMaxScrollViewHeight();
 
-            // The saved index must still be a valid child, or GetChild throws.
-            setSelected(container.GetChild(!string.IsNullOrEmpty(saveString) ? PlayerPrefs.GetInt(saveString, 0):0).GetComponent<DropDownItemRenderer>().data);
+            // The saved index is read from the data list and falls back to 0 when outside it.
+            int savedIndex = !string.IsNullOrEmpty(saveString) ? PlayerPrefs.GetInt(saveString, 0) : 0;
+            setSelected(_dataList[savedIndex >= 0 && savedIndex < _dataList.Count ? savedIndex : 0]);
         }
     }
 
     private void poolAllChildren() {
+        _prefabPool.Clear();
         for (int i = 0; i < container.childCount; i++) {
             GameObject child = container.GetChild(i).gameObject;
             child.SetActive(false);
@@ -159,9 +161,8 @@ public class DropDown : MonoBehaviour {
     }
 
     protected void createDropDownItems() {
-        // Starts at childCount, so it relies on the instantiated items being the only children of
-        // the container.
-        for (int i = container.childCount; i < _dataList.Count; i++) {
+        // Builds one item per data entry, reusing pooled children of the container first.
+        for (int i = 0; i < _dataList.Count; i++) {
             GameObject newPrefab = fetchPrefab();
             newPrefab.GetComponent<DropDownItemRenderer>().data         = _dataList[i];
             newPrefab.GetComponent<DropDownItemRenderer>().dropDown     = this;
@@ -182,6 +183,7 @@ public class DropDown : MonoBehaviour {
         if (_prefabPool.Count > 0) {
             GameObject tmp = _prefabPool[0];
             _prefabPool.RemoveAt(0);
+            tmp.SetActive(true);
             return tmp;
         }
 
