@@ -70,11 +70,17 @@ public class DustParticles : MonoBehaviour
 
     public void Init(bool legacyFlag = false)
     {
-        // An already active object is treated as still playing, so a repeat call does nothing.
-        if (gameObject.activeSelf)
+        // A system that is still playing is left alone, so a repeat call does nothing.
+        if (gameObject.activeSelf && _particleSystem != null && _particleSystem.isPlaying)
             return;
 
         gameObject.SetActive(true);
+
+        if (_particleSystem == null)
+            Start();
+
+        if (_particleSystem == null)
+            return;
 
         if (soundFX != null)
             soundFX.Play();
