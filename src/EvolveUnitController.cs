@@ -383,15 +383,15 @@ public class EvolveUnitController : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The order of checks decides which missing requirement the tooltip reports first; _unitVO
-	/// must be non-null here.
+	/// The order of checks decides which missing requirement the tooltip reports first; with no
+	/// owned unit the level requirement counts as unmet.
 	/// </summary>
 	private void showToolTip(GameObject gameObj)
 	{
-		if(string.IsNullOrEmpty(_unitVO.UnitDefinition.EvoUnitID)) {
+		if(string.IsNullOrEmpty(_unitDefinitionVO.EvoUnitID)) {
 			ToolTipSpawner.Instance.Show(CopyManager.Instance.GetString("ref_Hero_already_at_max_evo"),gameObj, null);
 		}
-		else if(_unitVO.Level < _unitVO.UnitDefinition.EvolutionLevel) {
+		else if(_unitVO == null || _unitVO.Level < _unitDefinitionVO.EvolutionLevel) {
 			ToolTipSpawner.Instance.Show(CopyManager.Instance.GetString("ref_Must_be_level_max_to_evolve"),gameObj, null);
 		}
 		else if(!hasIngredients()) {
