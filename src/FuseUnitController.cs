@@ -393,7 +393,7 @@ public class FuseUnitController : MonoBehaviour
 		// Lowest levels are added first, which also sets the order in which skill point glows are
 		// given.
 		units.Sort((a, b) => a.Level.CompareTo(b.Level));
-		AddUnits(units);
+		AddUnits(units.TakeWhile(u => PlayerManager.instance.playerVO.unitVOList.Count - selectedUnits.Count > 6));
 		Recalculate();
 		SetUI();
 	}

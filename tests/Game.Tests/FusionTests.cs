@@ -63,6 +63,14 @@ namespace Game.Tests
             TestGame.Run("click Canvas/Heroes/FusePanel/FuseButton");
             Assert.Equal("Too few heroes", TestGame.Text("Canvas/GenericPopupSmall/Title"));
             Assert.Equal(10, PlayerManager.instance.playerVO.unitVOList.Count);
+
+            // The count is checked before each hero is added, so with two picked the lowest level two join.
+            TestGame.Run("click Canvas/GenericPopupSmall/OK", "click Canvas/Heroes/FusePanel/Clear");
+            Tap(6);
+            Tap(5);
+            Tap(3);
+            TestGame.Run("click Canvas/Heroes/FusePanel/Shortcuts/OneStar");
+            Assert.Equal(new[] { 3, 5, 8, 10 }, TestGame.Find<FuseUnitController>("Canvas/Heroes/FusePanel").selectedUnits.Select(u => u.Uid).OrderBy(u => u));
         }
     }
 }
