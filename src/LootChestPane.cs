@@ -101,6 +101,8 @@ public class LootChestPane: AbstractChestPane
 	{
 		base.reset();
 		_tappedChest = false;
+		_itemSpriteIndex = 0;
+		_heroSpriteIndex = 0;
 		
 		chestContainer.gameObject.SetActive(false);
 	}
