@@ -85,8 +85,9 @@ public class PageDots : MonoBehaviour
     /// </summary>
     private void poolAll()
     {
-        // Every child is added each call, including ones already in the pool, so a child can
-        // appear in the pool more than once.
+        // Every child is added each call, including ones already in the pool, so the pool is
+        // cleared first to hold each child once.
+        _pool.Clear();
         for (int i = 0; i < gameObject.transform.childCount; i++)
         {
             GameObject go = gameObject.transform.GetChild(i).gameObject;
