@@ -33,6 +33,7 @@ public class SpecialMoveObject : MonoBehaviour
 
     SkeletonRenderer characterRenderer;
     float duration;
+    Dictionary<Renderer, int> baseSortOrders = new Dictionary<Renderer, int>();
     BoneFollower follower_AttachBuildUpParticle;
     BoneFollower follower_AttachParticle;
     BoneFollower follower_PlaySpecialMoveAnimation;
@@ -173,8 +174,8 @@ public class SpecialMoveObject : MonoBehaviour
 
     /// <summary>
     /// Puts every child particle renderer 10 sort orders above or below the character; e.g.
-    /// character order 5 and renderer order 2 give 17 above. Adds to the current order, so repeated
-    /// calls stack.
+    /// character order 5 and renderer order 2 give 17 above. Adds to the renderer's original order,
+    /// so repeated calls do not stack.
     /// </summary>
     void setDepth(GameObject particleHolder, AbstractCharacterController character, bool displayAboveFlag = true)
     {
@@ -195,7 +196,11 @@ public class SpecialMoveObject : MonoBehaviour
         {
             renderer = particleComponent.GetComponent<Renderer>();
             renderer.sortingLayerName = "Game";
-            sortOrder = renderer.sortingOrder;
+            if (!baseSortOrders.TryGetValue(renderer, out sortOrder))
+            {
+                sortOrder = renderer.sortingOrder;
+                baseSortOrders[renderer] = sortOrder;
+            }
             sortOrder += dpeth;
             renderer.sortingOrder = sortOrder;
 

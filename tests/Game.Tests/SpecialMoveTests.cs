@@ -41,6 +41,9 @@ namespace Game.Tests
             Assert.True(move.inUseFlag);
             Host.Run(1f);
             Assert.False(move.inUseFlag || move.AttachParticle.activeSelf || move.PlaySpecialMoveAnimation.activeSelf);
+            // Played again from the pool, the impact keeps its place below the opponent.
+            move.PlaySpecialMoveAnimation_Play(opponent);
+            Assert.Equal(-5, explosion.sortingOrder);
 
             var glow = Host.Find("Glow").GetComponent<SpecialMoveGlow>();
             glow.init(hero.GetComponent<Character>());
