@@ -225,14 +225,14 @@ namespace model.protobufs {
           if (Args[0] == "AUTO") {
             // "AUTO" scales with player level and is truncated to int. For example, level 10,
             // ratio 2.5 and Args[1] "4" give 100.
-            quantity = (int)(PlayerManager.instance.playerVO.level * GameModelManager.instance.variables.AutoRewardGoldRatio * double.Parse(Args[1]));
+            quantity = (int)(PlayerManager.instance.playerVO.level * GameModelManager.instance.variables.AutoRewardGoldRatio * double.Parse(Args[1], System.Globalization.CultureInfo.InvariantCulture));
             return true;
           } else {
             return Int32.TryParse(Args[0], out quantity);
           }
         case RewardType.Xp:
           if (Args[0] == "AUTO") {
-            quantity = (int)(PlayerManager.instance.playerVO.level * GameModelManager.instance.variables.AutoRewardXPRatio * double.Parse(Args[1]));
+            quantity = (int)(PlayerManager.instance.playerVO.level * GameModelManager.instance.variables.AutoRewardXPRatio * double.Parse(Args[1], System.Globalization.CultureInfo.InvariantCulture));
             return true;
           } else {
             return Int32.TryParse(Args[0], out quantity);
