@@ -58,6 +58,13 @@ namespace Game.Tests
                 Assert.True(StatusEffectSystem.HasStatusEffect(hero, StatusType.Def));
                 Assert.Equal(2, StatusEffectSystem.GetAppliedStatuses(hero).Count);
 
+                // Fractional powers that leave a rounding residue still end the status with its last entry.
+                var poisoned = new CombatHero();
+                StatusEffectSystem.AddStatusEffect(poisoned, Status("venom", 0, StatusType.Poison, 0.1, 1), StackType.Stack);
+                StatusEffectSystem.AddStatusEffect(poisoned, Status("venom", 1, StatusType.Poison, 0.2, 1), StackType.Stack);
+                StatusEffectSystem.DecrementTurns(poisoned);
+                Assert.False(StatusEffectSystem.HasStatusEffect(poisoned, StatusType.Poison));
+
                 StatusEffectSystem.SetMultiplier(hero, StatusType.Combo, 1.5);
                 Assert.Equal(1.5, StatusEffectSystem.GetStatusTypeMultiplier(hero, StatusType.Combo));
             }

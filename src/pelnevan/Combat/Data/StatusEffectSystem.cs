@@ -88,10 +88,9 @@ namespace pelnevan.Combat.Data
         {
             combatHero.appliedStatus[appliedStatus.skillID].Remove(appliedStatus.subskillIndex);
             combatHero.statusMultipliers[appliedStatus.statusType] -= appliedStatus.power;
-            // The type is cleared and OnRemoveStatus fires only when the total is zero and no
-            // other entry of that type remains; opposite powers that cancel to zero do not end the
-            // status.
-            if (combatHero.statusMultipliers[appliedStatus.statusType] == 0 && !HasStatusEffectSubskill(combatHero, appliedStatus.statusType))
+            // The type is cleared and OnRemoveStatus fires only when no other entry of that type
+            // remains; opposite powers that cancel to zero do not end the status.
+            if (!HasStatusEffectSubskill(combatHero, appliedStatus.statusType))
             {
                 combatHero.statusMultipliers.Remove(appliedStatus.statusType);
                 if (OnRemoveStatus != null)
