@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using Combat.Visuals.Potions;
 using model.protobufs;
@@ -57,21 +56,10 @@ public class CombatHandler : AbstractCombatHandler
 		EnvironmentData environment = LoaderAssetStore.GetAsset(quest.RegionID + "_" + quest.LocationID) as EnvironmentData;
 		if (environment != null && dust != null)
 		{
-			StartCoroutine(PlayDust(environment.region));
+			// Init starts the dust in the environment's region's tint and plays it until it stops by itself.
+			dust.currentRegion = environment.region;
+			dust.Init();
 		}
-	}
-
-	/// <summary>
-	/// The dust takes the environment's region and starts once, which gives it the region's tint;
-	/// then Init plays it until it stops by itself.
-	/// </summary>
-	private IEnumerator PlayDust(int region)
-	{
-		dust.currentRegion = region;
-		dust.gameObject.SetActive(true);
-		yield return null;
-		dust.gameObject.SetActive(false);
-		dust.Init();
 	}
 
 	/// <summary>
