@@ -79,7 +79,7 @@ public class GoalCompleteHandler : MonoBehaviour {
 
 	private GoalCompleteNotification CreateNotificationObject() {
 		if(goalCompleteUIPrefab != null) {
-			GoalCompleteNotification newNotification = GameObject.Instantiate(goalCompleteUIPrefab) as GoalCompleteNotification;
+			GoalCompleteNotification newNotification = GameObject.Instantiate(goalCompleteUIPrefab);
 			// Passing false keeps the prefab's local layout instead of preserving its world
 			// position under the new parent.
 			newNotification.transform.SetParent(transform, false);
