@@ -371,13 +371,12 @@ public class FuseUnitController : MonoBehaviour
 
 	/// <summary>
 	/// Filter for quick-pick: excludes the base, heroes with skill points, favourites, team and
-	/// watch heroes, and stops once only 7 would be left.
+	/// watch heroes.
 	/// </summary>
 	private bool Safe(Unit unit) {
 		return !ReferenceEquals(unit, baseUnit)
 			&& unit.TotalSkillPoints == 0
 			&& !unit.Fav
-			&& (PlayerManager.instance.playerVO.unitVOList.Count - selectedUnits.Count > 6)
 			&& !unit.IsOnCurrentTeam
 			&& !unit.WasOnWatch
 			&& String.IsNullOrEmpty(unit.WatchID);
@@ -391,7 +390,7 @@ public class FuseUnitController : MonoBehaviour
 			}
 		}
 		// Lowest levels are added first, which also sets the order in which skill point glows are
-		// given.
+		// given. The count is checked before each one, so picking stops once six heroes are left.
 		units.Sort((a, b) => a.Level.CompareTo(b.Level));
 		AddUnits(units.TakeWhile(u => PlayerManager.instance.playerVO.unitVOList.Count - selectedUnits.Count > 6));
 		Recalculate();
