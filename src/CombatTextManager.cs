@@ -109,11 +109,13 @@ public class CombatTextManager : MonoBehaviour {
         combo_Dark_Gradient.bottomLeft = combo_Dark_Gradient.bottomRight = combo_Dark_btm;
 
         // The combo popups start inactive so their first request is not rejected by the
-        // isActiveAndEnabled check.
+        // isActiveAndEnabled check; they hold no pool slot.
         doubleComboRef.combatTextManager = this;
+        doubleComboRef.poolID = -1;
         doubleComboRef.gameObject.SetActive(false);
 
         tripleComboRef.combatTextManager = this;
+        tripleComboRef.poolID = -1;
         tripleComboRef.gameObject.SetActive(false);
     }
 

@@ -100,9 +100,9 @@ public class CombatText : MonoBehaviour
     {
         enabled = false;
         gameObject.SetActive(false);
-        if (combatTextManager != null)
+        if (combatTextManager != null && poolID >= 0)
         {
-            // Only managed instances return to the pool; others just hide.
+            // Only pooled instances return to the pool; others just hide.
             combatTextManager.returnToPool(poolID);
         }
     }

@@ -41,6 +41,13 @@ namespace Game.Tests
             Host.Frame();
             Assert.Equal(new[] { "Critical!", "DoubleCombo" }, Shown(manager).Select(t => t.text).OrderBy(t => t));
             Assert.Equal(new Color(1f, 0.8f, 0f), Host.Find("CombatTextManager/DoubleCombo").GetComponent<TextMeshPro>().colorGradient.topLeft);
+
+            // A combo text ending frees no hit text's pool slot.
+            Host.Run(1f);
+            manager.requestText(Vector2.zero, "120", CombatTextManager.textType.hit);
+            Host.Run(0.7f);
+            manager.requestText(Vector2.zero, "999", CombatTextManager.textType.hit);
+            Assert.Equal(new[] { "120", "999" }, Shown(manager).Select(t => t.text).OrderBy(t => t));
         }
     }
 }
