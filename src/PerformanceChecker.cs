@@ -62,12 +62,12 @@ public class PerformanceChecker : MonoBehaviour
         //store framerate
         if( timeleft <= 0.0 )
         {
-            // accum and frames are never reset, so each stored value is the running average since
-            // recording began, not just the last interval.
             float fps = accum / frames;
 
             storedFrames.Add(fps);
 
+            accum = 0.0f;
+            frames = 0;
 
             timeleft = updateInterval;
         }

@@ -16,8 +16,9 @@ namespace Game.Tests
             Assert.True(GameController.getInstance.performanceHighFlag);
             Assert.True(AbstractCombatHandler.instance.GoodPerformanceFlag);
 
-            // On a slow device (30 frames a second) the heavier effects go: the hand particles.
-            TestGame.Run("scene quest_combat", "wait 3 30");
+            // On a slow device (45 frames a second) the heavier effects go: the hand particles. Each sample is
+            // its own interval's, so a fast start does not hide the slow frames.
+            TestGame.Run("scene quest_combat", "wait 0.5", "wait 3 45");
             Assert.False(GameController.getInstance.performanceHighFlag);
             Host.Frame();
             Assert.Empty(Host.Find("Hero/Skeleton").GetComponentsInChildren<ParticleSystem>());
