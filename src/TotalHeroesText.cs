@@ -11,11 +11,13 @@ public class TotalHeroesText : MonoBehaviour
     {
         SetText();
         PlayerManager.OnUnitVOListChange += SetText;
+        PlayerManager.OnMaxUnitsChange += SetText;
     }
 
     private void OnDisable()
     {
         PlayerManager.OnUnitVOListChange -= SetText;
+        PlayerManager.OnMaxUnitsChange -= SetText;
     }
 
     private int getQuantity()
@@ -29,8 +31,6 @@ public class TotalHeroesText : MonoBehaviour
         var quantity = getQuantity();
         text.text = quantity > 0 ? quantity.ToString("##,#", Singleton<GameModelManager>.instance.numberFormatInfo) : "0";
 
-        // Only the hero list change is subscribed, so a capacity change alone does not recolour
-        // this text.
         if (quantity > PlayerManager.instance.MaxUnits)
         {
             text.color = Color.red;

@@ -1,5 +1,5 @@
-// Stand-in for TextMesh Pro: text components that hold their text, colour and gradient. The text info
-// lists one character entry per character of the text.
+// Stand-in for TextMesh Pro: text components that hold their text, colour and gradient; a text's colour is
+// shown when it is not white. The text info lists one character entry per character of the text.
 using UnityEngine;
 
 namespace TMPro
@@ -37,7 +37,7 @@ namespace TMPro
                 return info;
             }
         }
-        internal override string Describe() { return enabled ? "\"" + _text + "\"" + (font ? " (" + font.name + ")" : "") : null; }
+        internal override string Describe() { return enabled ? "\"" + _text + "\"" + (font ? " (" + font.name + ")" : "") + (color.r + color.g + color.b < 3f ? " " + color : "") : null; }
     }
 
     public class TextMeshProUGUI : TMP_Text { }

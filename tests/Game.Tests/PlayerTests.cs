@@ -59,6 +59,7 @@ namespace Game.Tests
             PlayerManager.instance.Gems = 50;
             TestGame.Run("click Canvas/ExpandHeroBox/Confirm");
             Assert.Equal((40, "16"), (PlayerManager.instance.Gems, TestGame.Text("Canvas/TopBar/MaxHeroes")));
+            Assert.Equal(Color.white, TestGame.Find<TextMeshProUGUI>("Canvas/TopBar/Heroes").color);
 
             MenuManager.Instance.ShowPopup(PopupMenu.MaxRunesExceeded);
             TestGame.Run("click Canvas/MaxRunesExceeded/GoToRunes");
