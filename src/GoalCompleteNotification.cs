@@ -168,6 +168,9 @@ public class GoalCompleteNotification : MonoBehaviour {
 		if(rewardUI != null) {
 			rewardUI.SetReward(achievementVO.GetLevelReward(level), false);
 		}
+		if(goalIcon != null) {
+			goalIcon.missionType = achievementVO.missionType;
+		}
 	}
 
 	public void MissionComplete(MissionVO missionVO) {

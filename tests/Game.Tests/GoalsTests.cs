@@ -51,6 +51,12 @@ namespace Game.Tests
             int coins = PlayerManager.instance.Coins;
             TestGame.Run("click Canvas/Home/Goals", "click Canvas/Goals/ClaimAll", "click Canvas/RewardPopup/Close");
             Assert.Equal(coins + 300, PlayerManager.instance.Coins);
+
+            // The Inbox's new hero reaches Collector's next level: the reused banner shows its own icon.
+            MenuManager.Instance.Back();
+            TestGame.Run("click Canvas/Home/Inbox", "click Canvas/Inbox/ClaimAll", "wait 1");
+            Assert.Equal("Collector", banner.transform.Find("Banner/Title").GetComponent<TextMeshProUGUI>().text);
+            Assert.Equal("goal_unitsCollected", banner.transform.Find("GoalIcon").GetComponent<Image>().sprite.name);
         }
     }
 }
