@@ -14,7 +14,7 @@ public class LoadAssets : MonoBehaviour
 {
 	public static LoadAssets instance { get; private set; }
 
-	private readonly Queue<KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>> _pending = new Queue<KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>>();
+	private readonly List<KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>> _pending = new List<KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>>();
 
 	void Awake()
 	{
@@ -28,7 +28,8 @@ public class LoadAssets : MonoBehaviour
 		{
 			return;
 		}
-		KeyValuePair<AssetRequestData, Func<UnityEngine.Object>> request = _pending.Dequeue();
+		KeyValuePair<AssetRequestData, Func<UnityEngine.Object>> request = _pending[0];
+		_pending.RemoveAt(0);
 		UnityEngine.Object asset = request.Value();
 		asset.name = request.Key.assetName;
 		AssetBundleManager.SetProgress(request.Key.assetBundleName, 1f);
@@ -39,7 +40,7 @@ public class LoadAssets : MonoBehaviour
 	{
 		AssetRequestData data = new AssetRequestData { assetBundleName = bundle, assetName = assetName, callback = callback };
 		AssetBundleManager.SetProgress(bundle, 0f);
-		_pending.Enqueue(new KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>(data, make));
+		_pending.Add(new KeyValuePair<AssetRequestData, Func<UnityEngine.Object>>(data, make));
 		return data;
 	}
 
@@ -103,6 +104,7 @@ public class LoadAssets : MonoBehaviour
 	/// </summary>
 	public void UnloadAssetBundle(AssetRequestData data)
 	{
+		_pending.RemoveAll(request => request.Key.Equals(data));
 		AssetBundleManager.SetProgress(data.assetBundleName, 1f);
 	}
 }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -33,6 +35,17 @@ namespace Game.Tests
             Assert.Equal("main_menu", Host.ActiveScene);
             Assert.Equal(1f, Time.timeScale);
             Assert.Equal(-20, PlayerPrefs.GetInt("musicVolume", 0));
+
+            // Leaving a quest while its assets load drops their requests; started again, it loads and sets up.
+            TextWriter stderr = Console.Error;
+            var errors = new StringWriter();
+            Console.SetError(errors);
+            TestGame.Run("click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter SelectQuest forest_3", "click Canvas/QuestTeamSelecter/Start",
+                "wait 0.8", "key Escape", "click Canvas/PausePopup/Exit", "wait 1", "click Canvas/Home/QuestTeamSelecter", "send Canvas/QuestTeamSelecter SelectQuest forest_3",
+                "click Canvas/QuestTeamSelecter/Start", "wait 2");
+            Console.SetError(stderr);
+            Assert.DoesNotContain("exception", errors.ToString());
+            Assert.True(((CombatHandler)AbstractCombatHandler.instance).isSetUp);
         }
     }
 }
