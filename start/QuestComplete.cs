@@ -34,7 +34,7 @@ namespace Start
             Host.AddAnimationEvent(egg.animator, "hatch", 1.5f, "OnHatchComplete");
             egg.handPointer = B.Obj("Hand", go.transform).transform;
             egg.handPointer.gameObject.AddComponent<SpriteRenderer>().sprite = Sprite.Placeholder("hand");
-            egg.touchBurst = B.Obj("TouchBurst", go.transform).AddComponent<SpriteRenderer>();
+            egg.touchBurst = B.Obj("TouchBurst", egg.handPointer).AddComponent<SpriteRenderer>();
             egg.crackingSFX = B.Sound("Cracking", go.transform, 0.5f);
             egg.jewelsSFX = B.Sound("Jewels", go.transform, 1f);
             egg.dragonLootVFX = B.Obj("LootVFX", go.transform);

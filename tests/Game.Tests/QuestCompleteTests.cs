@@ -22,6 +22,7 @@ namespace Game.Tests
             for (int i = 0; i < 3; i++) TestGame.Run("click Canvas/QuestComplete/DragonEgg");
             Assert.DoesNotContain("hatch", TestGame.Find<Animator>("Canvas/QuestComplete/DragonEgg/Egg").triggers);
             TestGame.Run("click Canvas/QuestComplete/DragonEgg", "wait 2");
+            Assert.False(Host.Find("Canvas/QuestComplete/DragonEgg/Hand/TouchBurst").activeInHierarchy);
             Assert.True(PlayerManager.instance.HasCompletedTutorialPart2Sections(Player.Types.TutorialPart2Section.TapEgg));
             Assert.True(Host.Find("Canvas/QuestComplete/DragonEgg/LootVFX").activeSelf);
 
