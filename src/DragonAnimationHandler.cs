@@ -38,7 +38,8 @@ public class DragonAnimationHandler : EndOfLevelAnimationHandler, IPointerClickH
         }
         
         // Without a BoxCollider2D, Awake stops here, so the hand and burst sprites are left
-        // untouched.
+        // untouched; the hand is fetched first, as triggerAnimation uses it either way.
+        _sprite = handPointer.GetComponent<SpriteRenderer>();
         _collider = GetComponent<BoxCollider2D>();
         if (_collider != null)
         {
@@ -49,7 +50,6 @@ public class DragonAnimationHandler : EndOfLevelAnimationHandler, IPointerClickH
         _usingHandAnim = !PlayerManager.instance.HasCompletedTutorialPart2Sections(Player.Types.TutorialPart2Section.TapEgg);
         
         // Init hand pointer
-        _sprite = handPointer.GetComponent<SpriteRenderer>();
         _sprite.enabled = _usingHandAnim;
         // Zero-duration fades start the hand and burst invisible so they can fade in later.
         _sprite.DOFade(0, 0);
